@@ -2903,5 +2903,25 @@ namespace TorraRel.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        internal static string ATTENTION {
+            get {
+                return ResourceManager.GetString("ATTENTION", resourceCulture);
+            }
+        }
+        internal static string FWCOMBOWARN {
+            get {
+                return ResourceManager.GetString("FWCOMBOWARN", resourceCulture);
+            }
+        }
+        internal static string ORDINARYVERSION {
+            get {
+                return ResourceManager.GetString("ORDINARYVERSION", resourceCulture);
+            }
+        }
+        internal static string VersionJalvizaServizi {
+            get {
+                return ResourceManager.GetString("VersionJalvizaServizi", resourceCulture);
+            }
+        }
     }
 }
