@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace TorraRel.form
+{
+    public partial class ManageAESKey : Form
+    {
+        public ManageAESKey() { }
+
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace TorraRel.uc.backStage
+{
+    public partial class AboutUC : UserControl
+    {
+        public void LoadLanguage() { }
+
+    }
+}
