@@ -8,7 +8,6 @@ using TorraRel.db;
 using TorraRel.utils;
 using System.IO.Ports;
 using DevExpress.XtraSplashScreen;
-using DataAccess;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 using TorraRel.Properties;
@@ -16,15 +15,9 @@ using System.Security.Permissions;
 using System.Security.Principal;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraEditors;
 using TorraRel.form;
 using System.Data.SQLite;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
-using TorraRel.data.dao;
-using TorraRel.data.dto;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace TorraRel

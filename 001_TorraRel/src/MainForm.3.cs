@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using TorraRel.communication;
 using TorraRel.db;
 using TorraRel.form;
-using TorraRel.scanner;
 using TorraRel.utils;
 
 namespace TorraRel

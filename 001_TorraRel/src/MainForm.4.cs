@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using TorraRel.db;
 using TorraRel.form;
 using TorraRel.Properties;
-using TorraRel.table;
 using DevExpress.LookAndFeel;
 using System.Management;
 using TorraRel.communication;

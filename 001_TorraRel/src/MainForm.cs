@@ -14,15 +14,10 @@ using DevExpress.XtraBars.Docking;
 using System.Runtime.CompilerServices;
 using TorraRel.utils;
 using TorraRel.form;
-using TorraRel.utils.iraccess;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using TorraRel.db;
-using TorraRel.utils.exp_imp;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Ribbon;
 using TorraRel.Models;
-using DevExpress.XtraWaitForm;
 using TorraRel.uc;
 using static TorraRel.utils.ImageUtility;
 using System.Security.Policy;
@@ -30,17 +25,10 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using TorraRel.db;
-using TorraRel.utils.comp;
-using TorraRel.utils.exp_imp;
-using TorraRel.utils.iraccess;
-using TorraRel.utils.faketree;
 using System.Net.Mail;
-using DevExpress.Utils.Extensions;
 using System.Net;
 using System.Net.Http;
 using TorraRel.Properties; 
-using TorraRel.utils.opto;
-using TorraRel.utils.exp_imp_new;
 
 
 namespace TorraRel

@@ -1,5 +1,4 @@
 namespace TorraRel.uc.config {
-    using TorraRel.uc.utils;
     using System;
     using System.Drawing;
     using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TorraRel.db;
-using TorraRel.uc.elements;
 using TorraRel.utils;
 using TorraRel.Properties;
 

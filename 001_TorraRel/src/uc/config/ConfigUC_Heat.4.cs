@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
@@ -13,10 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 
-using TorraRel.vl;
-using TorraRel.drv;
-using TorraRel.ob;
-using TorraRel.lib;
 
 namespace TorraRel.uc.config
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
-using TorraRel.uc.base_ns;
-using TorraRel.information;
 using TorraRel.communication;
 using System.Data.SQLite;
 

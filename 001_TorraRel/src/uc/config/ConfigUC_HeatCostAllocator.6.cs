@@ -1,9 +1,5 @@
-using TorraRel.DB;
-using TorraRel.DB.Utils;
-using TorraRel.DB.DaoObjects;
 using System.Windows.Forms;
 
-using TorraRel.MsgXLib;
 
 namespace TorraRel.uc.config
 {

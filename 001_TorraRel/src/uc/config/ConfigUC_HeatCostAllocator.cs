@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using TorraRel.db;
-using TorraRel.device.impl;
-using TorraRel.param;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using System;

@@ -1,13 +1,10 @@
 using TorraRel.db;
-using TorraRel.functions;
 using System;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
 using TorraRel.Properties;
 using DevExpress.XtraEditors;
-using TorraRel.Lora_utils;
-using TorraRel.communications.model;
 
 namespace TorraRel.uc.config
 {

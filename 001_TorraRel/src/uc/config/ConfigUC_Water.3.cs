@@ -1,6 +1,5 @@
 #region Using directives
 
-using TorraRel.Manager;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;

@@ -1,10 +1,6 @@
 namespace TorraRel.uc.config {
-    using DevExpress.XtraBars.Ribbon.Handler;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using TorraRel.db;
-    using TorraRel.uc.config.water;
-    using TorraRel.uc.config.water.precedente;
     using TorraRel.utils;
     using System;
     using System.Data;

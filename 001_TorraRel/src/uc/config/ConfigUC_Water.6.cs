@@ -1,6 +1,5 @@
 using TorraRel.communication;
 using TorraRel.db;
-using TorraRel.global;
 using TorraRel.uc.main;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using TorraRel.communication;
 using TorraRel.db;
-using TorraRel.gs;
 using TorraRel.Properties;
 using TorraRel.uc.main;
 using TorraRel.utils;

@@ -6,28 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout.Utils;
 
-using METR2ReaderV4;
-using METR2ReaderV4.uc.METR2;
-using METR2Reader;
-using METR2ReaderV4.lib;
-using METR2ReaderV4.Class;
-using METR2ReaderV4.Utils;
-using METR2ReaderV4.Class.METR2;
 using System.Drawing;
-using METR2ReaderV4.Devices;
-using METR2ReaderV4.Devices.LBP;
-using METR2ReaderV4.Devices.SIM7020;
-using METR2ReaderV4.Devices.LBL;
-using METR2ReaderV4.uc.METR2.Class;
-using METR2ReaderV4.UTC.iMETER.Models;
-using METR2ReaderV4.UTC.iMETER.Configurations.Class;
-using METR2ReaderV4.UTC.iMETER.Configurations.Config;
-using METR2ReaderV4.UTC.iMETER.Configurations.Class.Grund;
-using METR2ReaderV4.UTC.iMETER.Configurations.Class.Base;
-using METR2ReaderV4.UC.Config;
-using METR.Global.DB.Class.UsrCgf;
-using METR.Global.DB;
-using METR.Global.Config;
 
 namespace TorraRel.uc.config
 {

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using TorraRel.control;
-using TorraRel.controller;
-using TorraRel.data.config;
-using TorraRel.language;
-using TorraRel.module;
-using TorraRel.object4j;
-using TorraRel.uc.subconfigs;
-using TorraRel.util;
 using DevExpress.XtraEditors.Controls;
 
 namespace TorraRel.uc.config

@@ -1,12 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using TorraRel.fw;
-using TorraRel.fw.conv;
-using TorraRel.framework;
-using TorraRel.osbclass;
-using TorraRel.osbclass.fw;
-using TorraRel.osbclass.utils;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using System;

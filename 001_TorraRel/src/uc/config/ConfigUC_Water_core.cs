@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using System.Net.Http;
 using System.Windows.Forms;
-using TorraRel.api;
 using TorraRel.utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SQLite;
-using TorraRel.drivers;
 using DevExpress.XtraGrid.Columns;
 
 namespace TorraRel.uc.config

@@ -4,15 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using TorraRel.build;
-using TorraRel.build.comm;
 using TorraRel.db;
-using TorraRel.model.entity;
 using TorraRel.utils;
-using TorraRel.utils.firmware;
-using TorraRel.uc.common;
 using TorraRel.Properties;
-using TorraRel.db.entity;
 
 
 namespace TorraRel.uc.grid
