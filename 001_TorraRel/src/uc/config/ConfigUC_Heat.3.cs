@@ -827,14 +827,5 @@ namespace TorraRel.uc.config
             lblValue.Text = cbUM.Text;
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -67,7 +67,6 @@ namespace TorraRel.uc.config
                                                 {"","",""}
                                               };
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraEditors.RadioGroup rgDeviceType_Heat;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;

@@ -35,7 +35,6 @@ namespace TorraRel.uc.config
         private bool resetallarmi = false;
         private int devsel;
 
-        private System.ComponentModel.IContainer components = null;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
         private RadioGroup rgDeviceType_Splitter;
