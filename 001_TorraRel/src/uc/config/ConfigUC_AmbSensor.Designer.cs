@@ -1,0 +1,9 @@
+namespace TorraRel.uc.config
+{
+    partial class ConfigUC_AmbSensor
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorraRel.uc.config
+{
+    partial class ConfigUC_Water
+    {
+        private void InitializeComponentPart5()
+        {
+        }
+    }
+}
