@@ -89,7 +89,12 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection Owner;
         int visibleIndex = -1;   // kept until the column joins a view's columns
 
-        public GridColumn() { Col.Tag = this; OptionsColumn = new OptionsColumn(Col); }
+        public GridColumn()
+        {
+            Col.Tag = this;
+            Col.SortMode = DataGridViewColumnSortMode.Programmatic;   // the view sorts on a left click
+            OptionsColumn = new OptionsColumn(Col);
+        }
 
         public string Name { get => Col.Name; set => Col.Name = value; }
         public string FieldName { get => Col.DataPropertyName; set => Col.DataPropertyName = value; }
@@ -107,7 +112,7 @@ namespace DevExpress.XtraGrid.Columns
                 if (Owner == null) { visibleIndex = value; return; }
                 Owner.Shown.Remove(this);
                 if (value >= 0) Owner.Shown.Insert(Math.Min(value, Owner.Shown.Count), this);
-                Owner.View?.SyncColumns(false);
+                Owner.View?.SyncColumns();
             }
         }
 
@@ -158,7 +163,7 @@ namespace DevExpress.XtraGrid.Columns
             base.InsertItem(index, item);
             item.Owner = this;
             if (vi >= 0) Shown.Insert(Math.Min(vi, Shown.Count), item);
-            View.SyncColumns(true);
+            View.SyncColumns();
         }
 
         protected override void RemoveItem(int index)
@@ -166,7 +171,7 @@ namespace DevExpress.XtraGrid.Columns
             Shown.Remove(this[index]);
             this[index].Owner = null;
             base.RemoveItem(index);
-            View.SyncColumns(true);
+            View.SyncColumns();
         }
 
         protected override void ClearItems()
@@ -174,7 +179,7 @@ namespace DevExpress.XtraGrid.Columns
             foreach (GridColumn c in this) c.Owner = null;
             Shown.Clear();
             base.ClearItems();
-            View.SyncColumns(true);
+            View.SyncColumns();
         }
     }
 }
@@ -195,7 +200,11 @@ namespace DevExpress.XtraGrid.Menu
             DataGridView grid = view.GridControl.Grid;
             Add("Sort Ascending", () => grid.Sort(column.Col, ListSortDirection.Ascending));
             Add("Sort Descending", () => grid.Sort(column.Col, ListSortDirection.Descending));
-            Add("Clear Sorting", () => { if (grid.DataSource is DataView dv) dv.Sort = ""; });
+            Add("Clear Sorting", () =>
+            {
+                if (grid.DataSource is DataView dv) dv.Sort = "";
+                if (grid.SortedColumn != null) grid.SortedColumn.HeaderCell.SortGlyphDirection = SortOrder.None;
+            });
             Items.Add(new ToolStripSeparator());
             Add("Hide This Column", () => column.Visible = false);
             var chooser = new ToolStripMenuItem("Column Chooser");

@@ -3,6 +3,7 @@
 // is the index of a visible row), colours cells, shows the column menu, and saves, restores and exports.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -22,7 +23,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         GridControl gridControl;
         DataGridView grid;   // the grid control's DataGridView once attached
         int focusedRow = GridControl.InvalidRowHandle;
-        bool syncing;
+        bool syncing, batch;
 
         public GridView()
         {
@@ -49,13 +50,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (gridControl == value) return;
                 gridControl = value;
                 grid = value.Grid;
-                grid.CurrentCellChanged += (s, e) => OnFocusedRowChanged();
+                grid.CurrentCellChanged += (s, e) => { if (!syncing) OnFocusedRowChanged(); };
                 grid.CellFormatting += OnCellFormatting;
                 grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
                 grid.ColumnDisplayIndexChanged += (s, e) => { if (!syncing) ReadColumnOrder(); };
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 ApplyOptions();
-                SyncColumns(true);
+                SyncColumns();
             }
         }
 
@@ -66,6 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object ds = gridControl.DataSource;
             grid.DataSource = ds is DataTable t ? new DataView(t) : ds;
             if (Columns.Count == 0) PopulateColumns();
+            if (FocusedRowHandle == GridControl.InvalidRowHandle) FocusedRowHandle = 0;
             OnFocusedRowChanged();
         }
 
@@ -73,29 +75,50 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void PopulateColumns()
         {
-            Columns.Clear();
-            if (Table == null) return;
-            foreach (DataColumn dc in Table.Columns)
-                Columns.Add(new GridColumn { Name = "col" + dc.ColumnName, FieldName = dc.ColumnName, Caption = dc.Caption, VisibleIndex = Columns.Count });
+            Batch(() =>
+            {
+                Columns.Clear();
+                foreach (DataColumn dc in Table?.Columns.Cast<DataColumn>() ?? new DataColumn[0])
+                    Columns.Add(new GridColumn { Name = "col" + dc.ColumnName, FieldName = dc.ColumnName, Caption = dc.Caption, VisibleIndex = Columns.Count });
+            });
         }
 
-        /// <summary>Puts the DataGridView's columns in the view's order and visibility (all of them anew when the set changed).</summary>
-        internal void SyncColumns(bool rebuild)
+        /// <summary>
+        /// Gives the DataGridView the view's columns and visibility. When the set or the order of the visible
+        /// columns changed it adds them anew, visible ones first in order (Mono's DataGridView misplaces columns
+        /// moved by DisplayIndex), keeping focus, selection and scroll.
+        /// </summary>
+        internal void SyncColumns()
         {
-            if (grid == null) return;
+            if (grid == null || batch) return;
+            List<GridColumn> inGrid = grid.Columns.Cast<DataGridViewColumn>().Select(d => (GridColumn)d.Tag).ToList();
+            bool rebuild = inGrid.Count != Columns.Count || !inGrid.All(Columns.Contains)
+                || !inGrid.Where(Columns.Shown.Contains).SequenceEqual(Columns.Shown);
+            int focused = FocusedRowHandle, top = TopRowIndex;
+            int[] selected = GetSelectedRows();
             syncing = true;
             if (rebuild)
             {
                 grid.Columns.Clear();
-                foreach (GridColumn c in Columns) grid.Columns.Add(c.Col);
+                foreach (GridColumn c in Columns.Shown.Concat(Columns.Except(Columns.Shown))) grid.Columns.Add(c.Col);
             }
-            int i = 0;
-            foreach (GridColumn c in Columns.Shown.Concat(Columns.Except(Columns.Shown)))
+            foreach (GridColumn c in Columns) c.Col.Visible = c.Visible;
+            if (rebuild)
             {
-                c.Col.Visible = c.Visible;
-                c.Col.DisplayIndex = i++;
+                FocusedRowHandle = focused;
+                foreach (int r in selected) SelectRow(r);
+                TopRowIndex = top;
             }
             syncing = false;
+            OnFocusedRowChanged();
+        }
+
+        /// <summary>Runs a change of many columns, then puts them in the grid once.</summary>
+        void Batch(Action change)
+        {
+            batch = true;
+            try { change(); } finally { batch = false; }
+            SyncColumns();
         }
 
         /// <summary>Takes the order the user dragged the columns into.</summary>
@@ -115,10 +138,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Copies the other view's columns and options, and its event handlers too when copyEvents is set.</summary>
         public void Assign(GridView v, bool copyEvents)
         {
-            Columns.Clear();
-            foreach (GridColumn c in v.Columns) Columns.Add(c.Clone());
-            Columns.Shown.AddRange(v.Columns.Shown.Select(c => Columns[v.Columns.IndexOf(c)]));
-            SyncColumns(false);
+            Batch(() =>
+            {
+                Columns.Clear();
+                foreach (GridColumn c in v.Columns) Columns.Add(c.Clone());
+                Columns.Shown.AddRange(v.Columns.Shown.Select(c => Columns[v.Columns.IndexOf(c)]));
+            });
             OptionsView.ColumnAutoWidth = v.OptionsView.ColumnAutoWidth;
             OptionsView.ShowGroupPanel = v.OptionsView.ShowGroupPanel;
             OptionsSelection.MultiSelect = v.OptionsSelection.MultiSelect;
@@ -156,7 +181,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (grid == null) return;
-                DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                DataGridViewColumn first = Columns.Shown.FirstOrDefault()?.Col;
                 grid.CurrentCell = IsDataRow(value) && first != null ? grid.Rows[value].Cells[first.Index] : null;
             }
         }
@@ -205,10 +230,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!args.Appearance.ForeColor.IsEmpty) e.CellStyle.ForeColor = args.Appearance.ForeColor;
         }
 
+        /// <summary>A left click sorts by the column (Mono's own header sorting would answer the right button too); a right click shows the column menu.</summary>
         void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Right || e.ColumnIndex < 0) return;
-            var menu = new GridViewColumnMenu(this, (GridColumn)grid.Columns[e.ColumnIndex].Tag);
+            if (e.ColumnIndex < 0) return;
+            DataGridViewColumn col = grid.Columns[e.ColumnIndex];
+            if (e.Button == MouseButtons.Left)
+                grid.Sort(col, grid.SortedColumn == col && grid.SortOrder == SortOrder.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+            if (e.Button != MouseButtons.Right) return;
+            var menu = new GridViewColumnMenu(this, (GridColumn)col.Tag);
             PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(menu));
             menu.Show();
         }
@@ -236,7 +266,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if ((int)x.Attribute("VisibleIndex") >= 0) shown.Add(new KeyValuePair<int, GridColumn>((int)x.Attribute("VisibleIndex"), c));
             }
             Columns.Shown.InsertRange(0, shown.OrderBy(p => p.Key).Select(p => p.Value));
-            SyncColumns(false);
+            SyncColumns();
         }
 
         /// <summary>Writes the visible columns' captions, then each row's shown values, in the options' separator and encoding.</summary>

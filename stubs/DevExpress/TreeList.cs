@@ -44,7 +44,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FocusedNode
         {
             get => focused;
-            set => tree.SelectedNode = value?.TreeNode;
+            set { tree.SelectedNode = value?.TreeNode; OnFocusedNodeChanged(); }
         }
 
         void OnFocusedNodeChanged()
@@ -54,12 +54,13 @@ namespace DevExpress.XtraTreeList
             if (old != focused) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focused));
         }
 
-        /// <summary>Builds the nodes anew from the data source; the focus stays on the node with the same key.</summary>
+        /// <summary>Builds the nodes anew from the data source; the focus stays on the node with the same key, else goes to the first node.</summary>
         public void RefreshDataSource()
         {
             object focusedKey = KeyFieldName == null ? null : focused?[KeyFieldName];
-            DataView view = DataSource as DataView ?? (DataSource as DataTable)?.DefaultView;
+            DataView view = View;
             tree.BeginUpdate();
+            tree.SelectedNode = null;
             tree.Nodes.Clear();
             Nodes.Clear();
             if (view != null)
@@ -72,7 +73,7 @@ namespace DevExpress.XtraTreeList
                 var nodes = new List<TreeListNode>();
                 for (int i = 0; i < view.Count; i++)
                 {
-                    var node = new TreeListNode(i, view[i]);
+                    var node = new TreeListNode(i, view[i].Row);
                     nodes.Add(node);
                     if (KeyFieldName != null) byKey[Str(node[KeyFieldName])] = node;
                 }
@@ -88,8 +89,7 @@ namespace DevExpress.XtraTreeList
             }
             ShowColumns();
             tree.EndUpdate();
-            FocusedNode = focusedKey == null ? null : FindNodeByKeyID(focusedKey);
-            OnFocusedNodeChanged();
+            FocusedNode = (focusedKey == null ? null : FindNodeByKeyID(focusedKey)) ?? Nodes.FirstOrDefault();
         }
 
         /// <summary>Shows the visible columns' captions above the tree and their values on each node.</summary>
@@ -112,8 +112,10 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FindNodeByKeyID(object keyID) => FindNodeByFieldValue(KeyFieldName, keyID);
 
-        /// <summary>The data record (DataRowView) the node was built from.</summary>
-        public object GetDataRecordByNode(TreeListNode node) => node?.Record;
+        DataView View => DataSource as DataView ?? (DataSource as DataTable)?.DefaultView;
+
+        /// <summary>The data record (DataRowView) of the node's row.</summary>
+        public object GetDataRecordByNode(TreeListNode node) => View?.Cast<DataRowView>().FirstOrDefault(r => r.Row == node?.Row);
 
         public void ExpandAll() => tree.ExpandAll();
         public void CollapseAll() => tree.CollapseAll();
@@ -176,16 +178,16 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         internal readonly TreeNode TreeNode = new TreeNode();
 
-        internal TreeListNode(int id, DataRowView record)
+        internal TreeListNode(int id, DataRow row)
         {
             Id = id;
-            Record = record;
+            Row = row;
             TreeNode.Tag = this;
         }
 
         /// <summary>The index of the node's record in the data source.</summary>
         public int Id { get; }
-        internal DataRowView Record { get; }
+        internal DataRow Row { get; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; } = new TreeListNodes();
         public bool HasChildren => Nodes.Count > 0;
@@ -196,7 +198,7 @@ namespace DevExpress.XtraTreeList.Nodes
             set { if (value) TreeNode.Expand(); else TreeNode.Collapse(); }
         }
 
-        public object GetValue(string fieldName) => Record?[fieldName];
+        public object GetValue(string fieldName) => Row?[fieldName];
         public object this[string fieldName] => GetValue(fieldName);
     }
 
