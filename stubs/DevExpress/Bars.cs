@@ -224,7 +224,7 @@ namespace DevExpress.XtraBars
                 var props = (RepositoryItemComboBox)Edit;
                 c.DropDownStyle = props.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 if (!c.Items.Cast<object>().SequenceEqual(props.Items)) { c.Items.Clear(); c.Items.AddRange(props.Items.ToArray()); }
-                int i = c.Items.IndexOf(editValue);
+                int i = editValue == null ? -1 : c.Items.IndexOf(editValue);
                 if (i >= 0 || c.DropDownStyle == ComboBoxStyle.DropDownList) c.SelectedIndex = i; else c.Text = editValue?.ToString() ?? "";
             }
             else

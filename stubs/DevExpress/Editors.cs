@@ -99,6 +99,7 @@ namespace DevExpress.XtraEditors
             };
         }
 
+        protected override Size DefaultSize => new Size(100, 20);
         protected override void ApplyProperties() { box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; box.ReadOnly = Properties.ReadOnly; }
         public override object EditValue { get => box.Text; set => Text = value?.ToString() ?? ""; }
         public override string Text { get => box.Text; set { setting = true; box.Text = value; setting = false; } }
@@ -120,6 +121,7 @@ namespace DevExpress.XtraEditors
             box.CheckedChanged += (s, e) => { CheckedChanged?.Invoke(this, e); RaiseEditValueChanged(); };
         }
 
+        protected override Size DefaultSize => new Size(75, 19);
         protected override void ApplyProperties() => box.Text = Properties.Caption;
         public bool Checked { get => box.Checked; set => box.Checked = value; }
         public override object EditValue { get => box.Checked; set => box.Checked = value != null && Convert.ToBoolean(value); }
@@ -148,6 +150,7 @@ namespace DevExpress.XtraEditors
             Combo.TextChanged += (s, e) => { if (!filling && Combo.SelectedIndex < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) SetValue(Combo.Text); };
         }
 
+        protected override Size DefaultSize => new Size(100, 20);
         protected virtual object ItemValue(object item) => item;
         void SetValue(object v) { if (Equals(value, v)) return; value = v; RaiseEditValueChanged(); }
 
@@ -228,6 +231,7 @@ namespace DevExpress.XtraEditors
             spin.ValueChanged += (s, e) => RaiseEditValueChanged();
         }
 
+        protected override Size DefaultSize => new Size(100, 20);
         /// <summary>MinValue and MaxValue both 0 mean no limits; "n3" as display format shows three decimals.</summary>
         protected override void ApplyProperties()
         {
@@ -258,6 +262,7 @@ namespace DevExpress.XtraEditors
             Bind(Properties);
         }
 
+        protected override Size DefaultSize => new Size(100, 96);
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
 
         protected override void ApplyProperties()
@@ -333,6 +338,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => ShowAppearance();
         }
 
+        protected override Size DefaultSize => new Size(63, 13);
         void ShowAppearance() { Appearance.ApplyTo(this); label.TextAlign = Appearance.Align(ContentAlignment.TopLeft); }
         protected override void OnCreateControl() { base.OnCreateControl(); ShowAppearance(); }
     }
@@ -348,6 +354,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
+        protected override Size DefaultSize => new Size(75, 23);
         public Image Image { get => button.Image; set { button.Image = value; button.TextImageRelation = TextImageRelation.ImageBeforeText; } }
     }
 
@@ -379,6 +386,7 @@ namespace DevExpress.XtraEditors
             Bind(Properties);
         }
 
+        protected override Size DefaultSize => new Size(100, 18);
         protected override void ApplyProperties()
         {
             bar.Maximum = Properties.Maximum;

@@ -39,6 +39,8 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         int updating;
+        SizeF scale = new SizeF(1, 1);
+        bool rescaled;
         readonly List<KeyValuePair<Rectangle, BaseLayoutItem>> captions = new List<KeyValuePair<Rectangle, BaseLayoutItem>>();
 
         public LayoutControl()
@@ -63,15 +65,34 @@ namespace DevExpress.XtraLayout
             if (updating > 0 || root == null) return;
             captions.Clear();
             Place(root, new Rectangle(Point.Empty, root.Size), true, 3);
-            AutoScrollMinSize = root.Size;
+            AutoScrollMinSize = Scaled(new Rectangle(Point.Empty, root.Size)).Size;
             Invalidate();
         }
+
+        /// <summary>When the form scales its controls to its font, the layout scales with them (placed again at the
+        /// next layout, once the controls themselves are scaled).</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Width) != 0) scale.Width *= factor.Width;
+            if ((specified & BoundsSpecified.Height) != 0) scale.Height *= factor.Height;
+            rescaled = true;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (rescaled) { rescaled = false; Arrange(); }
+        }
+
+        Rectangle Scaled(Rectangle r) => Rectangle.FromLTRB((int)Math.Round(r.Left * scale.Width), (int)Math.Round(r.Top * scale.Height),
+            (int)Math.Round(r.Right * scale.Width), (int)Math.Round(r.Bottom * scale.Height));
 
         void Place(LayoutControlGroup g, Rectangle r, bool visible, int distance)
         {
             visible &= g.Visibility == LayoutVisibility.Always;
             distance = g.OptionsItemText.Distance ?? distance;
-            if (visible && g.GroupBordersVisible) captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(r, g));
+            if (visible && g.GroupBordersVisible) captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(Scaled(r), g));
             Point o = r.Location + (Size)g.ContentOffset(g == root);
             foreach (BaseLayoutItem item in g.Items)
             {
@@ -101,8 +122,9 @@ namespace DevExpress.XtraLayout
                     case Locations.Right: text = new Rectangle(a.Right - ts.Width, a.Y, ts.Width, a.Height); a.Width -= ts.Width + d; break;
                     default: text = new Rectangle(a.X, a.Y, ts.Width, a.Height); a.X += ts.Width + d; a.Width -= ts.Width + d; break;
                 }
-                captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(text, li));
+                captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(Scaled(text), li));
             }
+            a = Scaled(a);
             bool ownHeight = c is TextEdit || c is ComboBoxEdit || c is CheckEdit || c is SpinEdit || c is NumericUpDown || c is ComboBox;
             Size size = li.FillControlToClientArea ? new Size(a.Width, ownHeight ? c.Height : a.Height) : c.Size;
             c.Size = size; // Windows Forms keeps it within the control's MinimumSize and MaximumSize

@@ -43,7 +43,7 @@ namespace DevExpress.XtraSplashScreen
             manager.form = (Form)Activator.CreateInstance(type);
             Default = manager;
             manager.form.Show();
-            manager.form.Refresh();
+            Application.DoEvents(); // the caller goes on working on this thread: let the splash appear first
         }
 
         public static void CloseForm()
@@ -52,11 +52,11 @@ namespace DevExpress.XtraSplashScreen
             Default = null;
         }
 
-        /// <summary>Hands the command to the splash form's ProcessCommand and repaints it.</summary>
+        /// <summary>Hands the command to the splash form's ProcessCommand and lets the form show the change.</summary>
         public void SendCommand(Enum cmd, object arg)
         {
             (form as SplashScreen)?.ProcessCommand(cmd, arg);
-            form?.Refresh();
+            Application.DoEvents();
         }
     }
 }
