@@ -102,7 +102,7 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(100, 20);
         protected override void ApplyProperties() { box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; box.ReadOnly = Properties.ReadOnly; }
         public override object EditValue { get => box.Text; set => Text = value?.ToString() ?? ""; }
-        public override string Text { get => box.Text; set { setting = true; box.Text = value; setting = false; } }
+        public override string Text { get => box?.Text ?? ""; set { setting = true; box.Text = value; setting = false; } }
         public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
         /// <summary>Checks a text the user changed (IsModified) against the mask; false when it does not fit.</summary>
         public bool DoValidate() => !IsModified || Properties.Mask.IsComplete(box.Text);
@@ -186,9 +186,15 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => value;
-            set { filling = true; Show(value); filling = false; SetValue(value); }
+            set
+            {
+                int before = Combo.SelectedIndex;
+                filling = true; Show(value); filling = false;
+                if (Combo.SelectedIndex != before) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                SetValue(value);
+            }
         }
-        public int SelectedIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
+        public int SelectedIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value >= 0 && value < Combo.Items.Count ? value : -1; }
         public object SelectedItem { get => Combo.SelectedItem; set => Combo.SelectedItem = value; }
         public string SelectedText => Combo.SelectedText;
     }

@@ -110,7 +110,7 @@ namespace DevExpress.XtraLayout
             if (!visible) return;
             Rectangle a = new Rectangle(r.X + li.Padding.Left, r.Y + li.Padding.Top,
                 r.Width - li.Padding.Left - li.Padding.Right, r.Height - li.Padding.Top - li.Padding.Bottom);
-            if (li.TextVisible)
+            if (li.TextVisible && !(string.IsNullOrEmpty(li.Text) && li.TextSize.IsEmpty))
             {
                 Size ts = li.TextSize.IsEmpty || li.TextAlignMode == TextAlignModeItem.AutoSize
                     ? TextRenderer.MeasureText(li.Text ?? "", li.AppearanceItemCaption.Font ?? Font) : li.TextSize;
@@ -189,6 +189,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         Control control; bool enabled = true; Locations textLocation; Utils.Padding padding = new Utils.Padding(2, 2, 2, 2);
+        public LayoutControlItem() { AppearanceItemCaption.Changed += (s, e) => Layout?.Invalidate(); }
         public Control Control { get => control; set { control = value; Changed(); } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.MiddleLeft;
@@ -217,6 +218,7 @@ namespace DevExpress.XtraLayout
         {
             Items.Added = item => item.Parent = this;
             Items.Changed += Changed;
+            AppearanceGroup.Changed += (s, e) => Layout?.Invalidate();
         }
 
         public NotifyingCollection<BaseLayoutItem> Items { get; } = new NotifyingCollection<BaseLayoutItem>();
