@@ -10,9 +10,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils.Drawing;
-using TorraRel.Language;
-using TorraRel.Language.EN;
-using TorraRel.Common;
 
 namespace TorraRel.db
 {

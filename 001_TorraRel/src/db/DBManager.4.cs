@@ -1,4 +1,3 @@
-using TorraRel.setting;
 using System.Collections.Generic;
 
 namespace TorraRel.db

@@ -121,10 +121,10 @@ namespace TorraRel.db
             string name = "";
             
             for (int i = 0; i < files.Length ; i++) {
-                // A file counts as a data store only if its full path contains "\Data" and it ends
-                // in ".db". This matches "DataDefault.db" as well as names created by
-                // CreateNewDataDB.
-                if (files[i].Contains("\\Data") && files[i].EndsWith(db_data_name_suff)) {
+                // A file counts as a data store only if its full path contains a directory
+                // separator followed by "Data" and it ends in ".db". This matches
+                // "DataDefault.db" as well as names created by CreateNewDataDB.
+                if (files[i].Contains(Path.DirectorySeparatorChar + "Data") && files[i].EndsWith(db_data_name_suff)) {
                     // Replace removes every "Data" and ".db" in the file name, not just the
                     // leading prefix and trailing suffix. For example, "DataMyData.db" is listed
                     // as "My", and later lookups of "DataMy.db" will not find that file.
