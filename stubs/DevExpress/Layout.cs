@@ -39,6 +39,8 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         int updating;
+        SizeF scale = new SizeF(1, 1);
+        bool rescaled;
         readonly List<KeyValuePair<Rectangle, BaseLayoutItem>> captions = new List<KeyValuePair<Rectangle, BaseLayoutItem>>();
 
         public LayoutControl()
@@ -63,15 +65,34 @@ namespace DevExpress.XtraLayout
             if (updating > 0 || root == null) return;
             captions.Clear();
             Place(root, new Rectangle(Point.Empty, root.Size), true, 3);
-            AutoScrollMinSize = root.Size;
+            AutoScrollMinSize = Scaled(new Rectangle(Point.Empty, root.Size)).Size;
             Invalidate();
         }
+
+        /// <summary>When the form scales its controls to its font, the layout scales with them (placed again at the
+        /// next layout, once the controls themselves are scaled).</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Width) != 0) scale.Width *= factor.Width;
+            if ((specified & BoundsSpecified.Height) != 0) scale.Height *= factor.Height;
+            rescaled = true;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (rescaled) { rescaled = false; Arrange(); }
+        }
+
+        Rectangle Scaled(Rectangle r) => Rectangle.FromLTRB((int)Math.Round(r.Left * scale.Width), (int)Math.Round(r.Top * scale.Height),
+            (int)Math.Round(r.Right * scale.Width), (int)Math.Round(r.Bottom * scale.Height));
 
         void Place(LayoutControlGroup g, Rectangle r, bool visible, int distance)
         {
             visible &= g.Visibility == LayoutVisibility.Always;
             distance = g.OptionsItemText.Distance ?? distance;
-            if (visible && g.GroupBordersVisible) captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(r, g));
+            if (visible && g.GroupBordersVisible) captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(Scaled(r), g));
             Point o = r.Location + (Size)g.ContentOffset(g == root);
             foreach (BaseLayoutItem item in g.Items)
             {
@@ -89,7 +110,7 @@ namespace DevExpress.XtraLayout
             if (!visible) return;
             Rectangle a = new Rectangle(r.X + li.Padding.Left, r.Y + li.Padding.Top,
                 r.Width - li.Padding.Left - li.Padding.Right, r.Height - li.Padding.Top - li.Padding.Bottom);
-            if (li.TextVisible)
+            if (li.TextVisible && !(string.IsNullOrEmpty(li.Text) && li.TextSize.IsEmpty))
             {
                 Size ts = li.TextSize.IsEmpty || li.TextAlignMode == TextAlignModeItem.AutoSize
                     ? TextRenderer.MeasureText(li.Text ?? "", li.AppearanceItemCaption.Font ?? Font) : li.TextSize;
@@ -101,8 +122,9 @@ namespace DevExpress.XtraLayout
                     case Locations.Right: text = new Rectangle(a.Right - ts.Width, a.Y, ts.Width, a.Height); a.Width -= ts.Width + d; break;
                     default: text = new Rectangle(a.X, a.Y, ts.Width, a.Height); a.X += ts.Width + d; a.Width -= ts.Width + d; break;
                 }
-                captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(text, li));
+                captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(Scaled(text), li));
             }
+            a = Scaled(a);
             bool ownHeight = c is TextEdit || c is ComboBoxEdit || c is CheckEdit || c is SpinEdit || c is NumericUpDown || c is ComboBox;
             Size size = li.FillControlToClientArea ? new Size(a.Width, ownHeight ? c.Height : a.Height) : c.Size;
             c.Size = size; // Windows Forms keeps it within the control's MinimumSize and MaximumSize
@@ -167,6 +189,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         Control control; bool enabled = true; Locations textLocation; Utils.Padding padding = new Utils.Padding(2, 2, 2, 2);
+        public LayoutControlItem() { AppearanceItemCaption.Changed += (s, e) => Layout?.Invalidate(); }
         public Control Control { get => control; set { control = value; Changed(); } }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.MiddleLeft;
@@ -195,6 +218,7 @@ namespace DevExpress.XtraLayout
         {
             Items.Added = item => item.Parent = this;
             Items.Changed += Changed;
+            AppearanceGroup.Changed += (s, e) => Layout?.Invalidate();
         }
 
         public NotifyingCollection<BaseLayoutItem> Items { get; } = new NotifyingCollection<BaseLayoutItem>();
