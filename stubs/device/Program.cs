@@ -94,10 +94,11 @@ namespace Device
         /// <summary>
         /// Waits up to ms for a whole frame. frameLength sees the bytes received so far and gives the length of the
         /// frame they start with (0: not known yet, negative: the first byte starts no frame and is dropped).
+        /// ms = Timeout.Infinite waits for good.
         /// </summary>
         public byte[] Next(Func<List<byte>, int> frameLength, int ms)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            DateTime end = ms == Timeout.Infinite ? DateTime.MaxValue : DateTime.Now.AddMilliseconds(ms);
             lock (received)
                 while (true)
                 {
@@ -114,10 +115,10 @@ namespace Device
                         received.RemoveRange(0, len);
                         return frame;
                     }
-                    int left = (int)(end - DateTime.Now).TotalMilliseconds;
+                    double left = (end - DateTime.Now).TotalMilliseconds;
                     if (left <= 0)
                         return null;
-                    Monitor.Wait(received, left);
+                    Monitor.Wait(received, (int)Math.Min(left, int.MaxValue));
                 }
         }
     }
