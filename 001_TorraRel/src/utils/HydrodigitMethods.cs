@@ -172,7 +172,7 @@ namespace TorraRel.utils
 
         private void scriviChiave(byte chiave, int chunk, byte[] valore)
         {
-            invia(CMD_SET_CHIAVE, new byte[] { chiave, (byte)chunk }.Concat(valore.Reverse()).ToArray());
+            invia(CMD_SET_CHIAVE, new byte[] { chiave, (byte)chunk }.Concat(Enumerable.Reverse(valore)).ToArray());
         }
 
         private void invia(byte cmd, params byte[] dati)
