@@ -146,6 +146,21 @@ namespace TorraRel.Tests
         }
 
         [Fact]
+        public void BufferRowsAreDatedSoTheDayQueriesFindThem()
+        {
+            TestApp.Start();
+            DBManager.addDatagramToBuffer(false, "00000001", 1, new byte[] { 1 }, 5, 0);
+            DBManager.addDatagramToBuffer(false, "00000002", 1, new byte[] { 2 }, -1, 0);
+
+            Assert.Empty(DBManager.GetDecriptedReadByDate(DateTime.Now).Rows);
+            Assert.Single(DBManager.GetDecriptedReadByDate(DateTime.Now.AddDays(1)).Rows);
+            DBManager.deleteAllReadOutDatagramFromBufferOlderThan(DateTime.Now);
+            Assert.Equal(2, DBManager.GetBufferSize());
+            DBManager.deleteAllReadOutDatagramFromBufferOlderThan(DateTime.Now.AddDays(1));
+            Assert.Equal(1, DBManager.GetBufferSize());
+        }
+
+        [Fact]
         public void AFileThatIsNoDataDatabaseIsRefused()
         {
             string path = TestApp.Start();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security.AccessControl;
@@ -182,11 +181,12 @@ namespace TorraRel.db
 
         /// <summary>
         /// Date and time as the tables store them and the queries compare them: "dd/MM/yyyy
-        /// H:mm:ss" (the day is rebuilt with substr(DATEINS,7,4)||substr(DATEINS,4,2)||...).
+        /// H:mm:ss" in the current culture, as the queries format the dates they look for (the
+        /// day is rebuilt with substr(DATEINS,7,4)||substr(DATEINS,4,2)||...).
         /// </summary>
         public static string DateTimeSQLite(DateTime date)
         {
-            return date.ToString("dd/MM/yyyy H:mm:ss", CultureInfo.InvariantCulture);
+            return date.ToString("dd/MM/yyyy H:mm:ss");
         }
 
         /// <summary>
