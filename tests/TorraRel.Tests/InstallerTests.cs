@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using TorraRel.utils;
 using Xunit;
 
 namespace TorraRel.Tests
@@ -15,6 +17,29 @@ namespace TorraRel.Tests
             string dir = Path.Combine(Path.GetTempPath(), "torrarel-install-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        [Fact] // F1: per-user setup: PATH in the exe's .config, the data folder and a fresh trial in it
+        public void LicenseInstaller_StoresThePathMakesTheDataFolderAndStartsTheTrial()
+        {
+            string dir = TempDir(), data = Path.Combine(dir, "data");
+            foreach (string file in new[] { "TorraRel.dll", "TorraRel.dll.config" })
+                File.Copy(Path.Combine(Bin, file), Path.Combine(dir, file));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", data); // Mono's LocalApplicationData
+            try
+            {
+                InstallHost.Program.Run(Path.Combine(dir, "TorraRel.dll"), "");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+            }
+            Configuration config = ConfigurationManager.OpenExeConfiguration(Path.Combine(dir, "TorraRel.dll"));
+            Assert.Equal(data, ((AppSettingsSection)config.GetSection("MyUserSetting")).Settings["PATH"].Value);
+            string appPath = Path.Combine(data, "Welnotix", "B Metering software");
+            TrialMaker trial = new TrialMaker("", Path.Combine(appPath, MyConstant.RegFilePath), Path.Combine(appPath, MyConstant.HideFilePath), "", 15, 300, "943");
+            Assert.True(trial.ExistkHideFile());
+            Assert.Equal(15, trial.DaysToEnd());
         }
 
         [Fact] // F2: the three drivers land in the driver store (the stand-in setupapi, built by .ci/run)
