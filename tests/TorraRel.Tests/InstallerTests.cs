@@ -23,18 +23,18 @@ namespace TorraRel.Tests
         public void LicenseInstaller_StoresThePathMakesTheDataFolderAndStartsTheTrial()
         {
             string dir = TempDir(), data = Path.Combine(dir, "data");
-            foreach (string file in new[] { "TorraRel.dll", "TorraRel.dll.config" })
+            foreach (string file in new[] { "TorraRel.exe", "TorraRel.exe.config" })
                 File.Copy(Path.Combine(Bin, file), Path.Combine(dir, file));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", data); // Mono's LocalApplicationData
             try
             {
-                InstallHost.Program.Run(Path.Combine(dir, "TorraRel.dll"), "");
+                InstallHost.Program.Run(Path.Combine(dir, "TorraRel.exe"), "");
             }
             finally
             {
                 Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
             }
-            Configuration config = ConfigurationManager.OpenExeConfiguration(Path.Combine(dir, "TorraRel.dll"));
+            Configuration config = ConfigurationManager.OpenExeConfiguration(Path.Combine(dir, "TorraRel.exe"));
             Assert.Equal(data, ((AppSettingsSection)config.GetSection("MyUserSetting")).Settings["PATH"].Value);
             string appPath = Path.Combine(data, "Welnotix", "B Metering software");
             TrialMaker trial = new TrialMaker("", Path.Combine(appPath, MyConstant.RegFilePath), Path.Combine(appPath, MyConstant.HideFilePath), "", 15, 300, "943");

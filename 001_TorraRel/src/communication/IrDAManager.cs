@@ -144,7 +144,7 @@ namespace TorraRel.communication
                     byte[] receiveBuff = new byte[toRead];
                     comPortIR.Read(receiveBuff, 0, toRead);
                     int curSize = bufferIR.Length;
-                    bufferIR = ByteUtils.ResizeArray(bufferIR, curSize + toRead);
+                    bufferIR = (byte[])ByteUtils.ResizeArray(bufferIR, curSize + toRead);
                     for (int fg = 0; fg < toRead; fg++)
                         bufferIR[curSize + fg] = receiveBuff[fg];
                     curSize = bufferIR.Length;

@@ -9,6 +9,7 @@ namespace TorraRel.utils
     {
         public static int id_entity_logged = -1;
         public static string username_logged = "";
+        public static MainForm mainForm;
 
         public static bool programMode = false;
         public static bool comIsOpen = false;
