@@ -59,7 +59,7 @@ namespace DevExpress.XtraLayout
         void ISupportInitialize.BeginInit() => BeginUpdate();
         void ISupportInitialize.EndInit() => EndUpdate();
 
-        /// <summary>Places every item again (kept for EndUpdate while an update is open).</summary>
+        /// <summary>Places every item again; while an update is open, EndUpdate does it.</summary>
         internal void Arrange()
         {
             if (updating > 0 || root == null) return;
