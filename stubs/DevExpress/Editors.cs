@@ -72,8 +72,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Wires the editor's settings: they are shown now and whenever they change.</summary>
         protected void Bind(RepositoryItem properties)
         {
-            properties.Changed += () => { properties.Appearance.ApplyTo(this); ApplyProperties(); };
-            properties.Appearance.ApplyTo(this);
+            properties.Changed += () => { properties.Appearance.ApplyTo(Inner); ApplyProperties(); };
+            properties.Appearance.ApplyTo(Inner);
         }
         protected virtual void ApplyProperties() { }
     }
