@@ -172,6 +172,8 @@ namespace DevExpress.XtraEditors
         void Show(object v)
         {
             int i = IndexOf(v);
+            // A list without a text box shows a value that is no item (20 among "18", "20") at the item of the same text.
+            if (i < 0 && v != null && Combo.DropDownStyle == ComboBoxStyle.DropDownList) i = Combo.FindStringExact(v.ToString());
             Combo.SelectedIndex = i;
             if (i < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = v?.ToString() ?? "";
         }
@@ -195,6 +197,8 @@ namespace DevExpress.XtraEditors
             }
         }
         public int SelectedIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value >= 0 && value < Combo.Items.Count ? value : -1; }
+        /// <summary>The text of the value, also when the value is no item of the list; setting it sets the value.</summary>
+        public override string Text { get => Combo.SelectedIndex < 0 && value != null ? value.ToString() : Combo.Text; set => EditValue = value; }
         public object SelectedItem { get => Combo.SelectedItem; set => Combo.SelectedItem = value; }
         public string SelectedText => Combo.SelectedText;
     }
@@ -356,7 +360,9 @@ namespace DevExpress.XtraEditors
 
         public SimpleButton()
         {
-            button = Host(new Button());
+            // Mono's Button draws no text when the text is taller than its inner area: the designer's 20-pixel
+            // buttons keep their text with the area grown over the button's edges.
+            button = Host(new Button { Padding = new Padding(0, -4, 0, -4) });
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
