@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         BaseView mainView;
 
-        public GridControl() { Controls.Add(Grid); }
+        public GridControl() { Controls.Add(Grid); Grid.KeyDown += (s, e) => OnKeyDown(e); }
 
         public object DataSource
         {
