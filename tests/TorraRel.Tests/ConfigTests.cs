@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -27,7 +29,7 @@ namespace TorraRel.Tests
     {
         public readonly List<string> Messages = new List<string>();
         private readonly Dictionary<Type, Action<Form>> actions = new Dictionary<Type, Action<Form>>();
-        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public Dialogs()
         {
@@ -148,13 +150,17 @@ namespace TorraRel.Tests
             string longer = estimate.Text;
             Assert.NotEqual(before, longer);
 
+            // The window reads its numbers with a decimal comma, as an Italian system writes them.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
             UI.Click(UI.Get<LabelControl>(water, "lblBattery"));
             ChangeBattValues values = ConfigureUC.battvalsForm;
             Assert.True(values.Visible);
             Assert.Equal("Acqua TX1.1", UI.Get<LabelControl>(values, "lblDisp").Text);
-            UI.Get<TextEdit>(values, "txtCalcBatt").Text = "1";
+            UI.Get<TextEdit>(values, "txtCalcBatt").Text = "1.3";
             UI.Click(UI.Get<SimpleButton>(values, "btnCarica"));
-            Assert.Equal(1, Session.capacitaBatteria_wtx1);
+            Thread.CurrentThread.CurrentCulture = culture;
+            Assert.Equal(new[] { 1.3, 0.03 }, new[] { Session.capacitaBatteria_wtx1, Session.perditaBatteria_wtx1 });
             Assert.NotEqual(longer, estimate.Text);
 
             // The window follows the model chosen.

@@ -118,7 +118,7 @@ namespace TorraRel.form
             this.lyBtnLoad,
             this.lyBtnCancel});
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(400, 330);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(400, 310);
             this.layoutControlGroup1.TextVisible = false;
             // 
             // lyListOfConfig
@@ -167,7 +167,7 @@ namespace TorraRel.form
             // 
             // ModuleConfigLoad
             // 
-            this.ClientSize = new System.Drawing.Size(400, 320);
+            this.ClientSize = new System.Drawing.Size(400, 310);
             this.Controls.Add(this.layoutControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
