@@ -191,7 +191,8 @@ namespace TorraRel.communication {
                     if (comPort.IsOpen) bytesRead = comPort.BytesToRead;
                     byte[] newData = new byte[bytesRead];
 
-                    if (comPort.IsOpen)
+                    // Mono's Read waits for data even when asked for 0 bytes.
+                    if (comPort.IsOpen && bytesRead > 0)
                     {
                         comPort.Read(newData, 0, bytesRead);
                     }
