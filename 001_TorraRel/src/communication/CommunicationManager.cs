@@ -191,7 +191,7 @@ namespace TorraRel.communication {
                     if (comPort.IsOpen) bytesRead = comPort.BytesToRead;
                     byte[] newData = new byte[bytesRead];
 
-                    if (comPort.IsOpen)
+                    if (comPort.IsOpen && bytesRead > 0)
                     {
                         comPort.Read(newData, 0, bytesRead);
                     }
