@@ -24,13 +24,13 @@ namespace TorraRel.Tests
         public readonly string ProgramEnd = Path.Combine(MyConstant.AppPath, "program.pty");
         public readonly SerialPort Device;
 
-        public PtyPair(int baud, Parity parity = Parity.None)
+        public PtyPair(int baud)
         {
             string deviceEnd = Path.Combine(MyConstant.AppPath, "device.pty");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + ProgramEnd + " pty,raw,echo=0,link=" + deviceEnd) { UseShellExecute = false });
             for (int i = 0; i < 100 && !(File.Exists(ProgramEnd) && File.Exists(deviceEnd)); i++)
                 Thread.Sleep(20);
-            Device = new SerialPort(deviceEnd, baud, parity) { ReadTimeout = 2000 };
+            Device = new SerialPort(deviceEnd, baud) { ReadTimeout = 2000 };
             Device.Open();
         }
 
