@@ -100,7 +100,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override Size DefaultSize => new Size(100, 20);
-        protected override void ApplyProperties() { box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; box.ReadOnly = Properties.ReadOnly; }
+        protected override void ApplyProperties() { box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; box.ReadOnly = Properties.ReadOnly; box.PasswordChar = Properties.PasswordChar; }
         public override object EditValue { get => box.Text; set => Text = value?.ToString() ?? ""; }
         public override string Text { get => box?.Text ?? ""; set { setting = true; box.Text = value; setting = false; } }
         public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }

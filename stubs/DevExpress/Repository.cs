@@ -31,8 +31,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
+        char passwordChar;
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; OnChanged(); } }
+        /// <summary>Shown in place of each typed character; '\0' shows the text.</summary>
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnChanged(); } }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit

@@ -226,6 +226,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         readonly FlowLayoutPanel pane = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.ControlDark };
         BackstageViewTabItem selectedTab;
+        bool opening;
 
         public BackstageViewControl()
         {
@@ -251,24 +252,45 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Fill;
             Visible = true;
             BringToFront();
+            opening = true;
             pane.Controls[0].Focus();
+            opening = false;
         }
 
+        /// <summary>Enter is raised as the view opens and the focus comes in from the ribbon, not at each focus move
+        /// inside the view (as Mono raises it).</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (opening) base.OnEnter(e);
+        }
+
+        /// <summary>Shows a button for each tab item; the buttons are made again only when the items change (Mono
+        /// leaves the window of a disposed button that was shown on screen).</summary>
         internal void ShowItems()
         {
-            foreach (Control c in pane.Controls.Cast<Control>().ToArray()) c.Dispose();
-            var back = new Button { Text = "\u2190", Width = 40, FlatStyle = FlatStyle.Flat };
-            back.Click += (s, e) => Visible = false;
-            pane.Controls.Add(back);
-            foreach (BackstageViewItemBase item in Items)
+            if (pane.Controls.Count != Items.Count + 1)
             {
-                if (!(item is BackstageViewTabItem tab)) { pane.Controls.Add(new Label { BorderStyle = BorderStyle.Fixed3D, Height = 2, Width = LeftPaneMinWidth - 8 }); continue; }
-                var b = new Button { Text = tab.Caption, Image = tab.Glyph, TextImageRelation = TextImageRelation.ImageBeforeText, FlatStyle = FlatStyle.Flat,
-                    Size = new Size(LeftPaneMinWidth - 8, 40), BackColor = tab == selectedTab ? SystemColors.Highlight : SystemColors.ControlDark,
-                    TextAlign = tab.CaptionHorizontalAlignment == ItemHorizontalAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft };
+                foreach (Control c in pane.Controls.Cast<Control>().ToArray()) c.Dispose();
+                var back = new Button { Text = "\u2190", Width = 40, FlatStyle = FlatStyle.Flat };
+                back.Click += (s, e) => Visible = false;
+                pane.Controls.Add(back);
+                foreach (BackstageViewItemBase item in Items)
+                {
+                    if (!(item is BackstageViewTabItem tab)) { pane.Controls.Add(new Label { BorderStyle = BorderStyle.Fixed3D, Height = 2, Width = LeftPaneMinWidth - 8 }); continue; }
+                    var b = new Button { TextImageRelation = TextImageRelation.ImageBeforeText, FlatStyle = FlatStyle.Flat, Size = new Size(LeftPaneMinWidth - 8, 40),
+                        TextAlign = tab.CaptionHorizontalAlignment == ItemHorizontalAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft };
+                    b.Click += (s, e) => SelectedTab = tab;
+                    pane.Controls.Add(b);
+                }
+            }
+            for (int i = 0; i < Items.Count; i++)
+            {
+                if (!(Items[i] is BackstageViewTabItem tab)) continue;
+                var b = (Button)pane.Controls[i + 1];
+                b.Text = tab.Caption;
+                b.Image = tab.Glyph;
+                b.BackColor = tab == selectedTab ? SystemColors.Highlight : SystemColors.ControlDark;
                 tab.Appearance.ApplyTo(b);
-                b.Click += (s, e) => SelectedTab = tab;
-                pane.Controls.Add(b);
             }
             PerformLayout();
         }
