@@ -9,7 +9,10 @@ namespace TorraRel
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new MainForm());
+            // MainForm disposes itself when the licence has expired or the login fails.
+            MainForm mainForm = new MainForm();
+            if (!mainForm.IsDisposed)
+                Application.Run(mainForm);
         }
     }
 }

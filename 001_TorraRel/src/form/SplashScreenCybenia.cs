@@ -1,7 +1,14 @@
 namespace TorraRel.form
 {
-    public partial class SplashScreenCybenia : DevExpress.XtraSplashScreen.SplashScreen
+    /// <summary>
+    /// The splash of the Cybenia build: its logo and name; it takes the same commands.
+    /// </summary>
+    public partial class SplashScreenCybenia : SplashScreen
     {
-        public enum SplashScreenCommand { ChangeText }
+        public SplashScreenCybenia()
+        {
+            pictureLogo.Image = Properties.Resources.cybenia_logo;
+            lblTitle.Text = "GESWY001";
+        }
     }
 }
