@@ -24,7 +24,7 @@ namespace TorraRel.db
             queryList.Add(InsertSingleLabel(1, "Login_UsernamePwdNotCorrect"));
             // Message keys sit in the same group as control captions. Screen 1 covers both the
             // form's fields and the texts it shows on failed input.
-            queryList.Add(InsertSingleLabel(1, "bLogin_EmptyUsernamePwd"));
+            queryList.Add(InsertSingleLabel(1, "Login_EmptyUsernamePwd"));
 
             // menu
             queryList.Add(InsertSingleLabel(2, "bkVwBtnLanguage"));

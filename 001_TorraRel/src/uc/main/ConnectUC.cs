@@ -246,9 +246,14 @@ namespace TorraRel.uc.main
         /// <summary>
         /// Shows the message in the ribbon; callers may run it on another thread.
         /// </summary>
+        /// <summary>
+        /// As ReadUC.writeRibbonMessageReadIRDA: posted to the main form's thread; with no parent
+        /// form the message is dropped.
+        /// </summary>
         public void writeRibbonMessage(string message, Color color, bool showNotification)
         {
-            mainForm.BeginInvoke(new Action(() => mainForm.updateRibbonMessage(message, color, showNotification)));
+            if (this.ParentForm != null)
+                this.ParentForm.BeginInvoke(new Action(() => ((MainForm)this.ParentForm).updateRibbonMessage(message, color, showNotification)));
         }
     }
 }
