@@ -40,7 +40,7 @@ namespace TorraRel.communication {
 
         public enum TransmissionType { Text, Hex };
 		/* Variables */
-		public SerialPort comPort = new SerialPort();
+		SerialPort comPort = new SerialPort();
 		string _portName = string.Empty;
 		TransmissionType _transType;
 		ListBoxLog _logs;

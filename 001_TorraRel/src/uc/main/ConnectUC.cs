@@ -130,8 +130,8 @@ namespace TorraRel.uc.main
         }
 
         /// <summary>
-        /// Hands the bytes waiting on the open ports to their managers (Mono's SerialPort.Read
-        /// waits for data even when asked for none). A radio port whose device went away is
+        /// Hands the bytes waiting on the open ports to their managers (Mono never raises
+        /// SerialPort.DataReceived). A radio port whose device went away is
         /// closed.
         /// </summary>
         private void timerPoll_Tick(object sender, EventArgs e)
@@ -140,8 +140,7 @@ namespace TorraRel.uc.main
             {
                 try
                 {
-                    if (communicationManager.comPort.BytesToRead > 0)
-                        communicationManager.parseReceivedData();
+                    communicationManager.parseReceivedData();
                 }
                 catch (Exception ex)
                 {
