@@ -83,12 +83,10 @@ namespace TorraRel.Tests
             TestApp.Start();
             Session.comIsOpen = false;
             var mainForm = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
-            var connect = (ConnectUC)FormatterServices.GetUninitializedObject(typeof(ConnectUC));
             tree = (TreeUC)FormatterServices.GetUninitializedObject(typeof(TreeUC));
             GC.SuppressFinalize(mainForm);
-            GC.SuppressFinalize(connect);
             GC.SuppressFinalize(tree);
-            mainForm.connectUC = connect;
+            mainForm.connectUC = new ConnectUC(mainForm);
             mainForm.treeUC = tree;
             foreach (string button in new[] { "barBtnStartStopConfig", "btnBarConfigFromIRDA" })
                 typeof(MainForm).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mainForm, new BarButtonItem());
