@@ -15,7 +15,7 @@ namespace TorraRel.Tests
         // Columns of the file for ID_DEVICE, MODULE, COUNTER, ADDRESS, NUMBER, SURNAME, NAME, CITY, POSTAL_CODE, NOTE.
         private static readonly int[] csvColumns = { 1, 2, 3, 6, 7, 4, 5, 8, 9, 10 };
 
-        private static string WriteFile(params string[] lines)
+        internal static string WriteFile(params string[] lines)
         {
             string file = Path.Combine(utils.MyConstant.AppPath, Path.GetRandomFileName());
             File.WriteAllLines(file, lines, LangManager.GetEncoding());
@@ -25,7 +25,7 @@ namespace TorraRel.Tests
         /// <summary>
         /// The list grid of a node on its form, as the export wizard gets it.
         /// </summary>
-        private static GridControl ListGrid(long id_node)
+        internal static GridControl ListGrid(long id_node)
         {
             GridControl gc = new GridControl();
             new Form().Controls.Add(gc);
@@ -34,13 +34,13 @@ namespace TorraRel.Tests
             return gc;
         }
 
-        private static long NewNode(string label, short type)
+        internal static long NewNode(string label, short type)
         {
             DBManager.AddNode(label, 0, type, out long id_node);
             return id_node;
         }
 
-        private static string[] Serials(long id_node)
+        internal static string[] Serials(long id_node)
         {
             return DBManager.GetDevicesListByNode(id_node).AsEnumerable().Select(r => r["MODULE"].ToString()).OrderBy(s => s).ToArray();
         }

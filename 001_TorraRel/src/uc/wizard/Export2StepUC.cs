@@ -107,7 +107,7 @@ namespace TorraRel.uc.wizard
                 foreach (String file in files)
                 {
                     this.cbConfigName.Properties.Items.Add(
-                        file.Substring(file.LastIndexOf("\\") + 1).Replace(".xml", ""));
+                        file.Substring(file.LastIndexOf(Path.DirectorySeparatorChar) + 1).Replace(".xml", ""));
                 }
             }
             else
