@@ -277,5 +277,24 @@ namespace TorraRel.Tests
             Assert.Equal(new[] { "Export1 Step Error Empty Separatore" }, Answering(() => Export(12, water, null, null, OutFile("k.txt"), "")));
             Assert.Empty(DBManager.GetDevicesListByNode(water).Rows);
         }
+
+        [Fact]
+        public void APlantNameIsGivenOnOkAndNoneOnCancel()
+        {
+            TestApp.Start();
+            SelectTextForm form = new SelectTextForm(212, "", DevExpress.XtraEditors.Mask.MaskType.None);
+            form.SetDefaultValue("");
+            form.Show();
+            Get<TextEdit>(form, "txtElement").Text = "SiteB";
+            Click(form, "btnOk");
+            Assert.Equal("SiteB", form.inserted_value);
+            Assert.True(DBManager.CreateNewDataDB(form.inserted_value));
+
+            form = new SelectTextForm("", "Name", "", DevExpress.XtraEditors.Mask.MaskType.None);
+            form.Show();
+            Get<TextEdit>(form, "txtElement").Text = "typed";
+            Click(form, "btnCancel");
+            Assert.Null(form.inserted_value);
+        }
     }
 }
