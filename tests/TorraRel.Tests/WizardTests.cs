@@ -230,18 +230,14 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void TheBufferExportsAsAReadingsFileThatImportsBackUnderItsList()
+        public void AReadingsFileIsImportedIntoTheBufferUnderItsList()
         {
             TestApp.Start();
             long water = NewNode("Water", 1);
             DBManager.InsertNewModule("1", "12345678", "", "", "", "", "", "", "", "", "", "", "", "", "", water, out _);
             string reads = WriteFile("^SCDATA: 0,0,0,0,45,\"44B4097856341213077A010000000000000000000000\"");
-            Assert.True(FileManager.ImportReadingFileBack(reads));
-            Assert.Equal("2D44B4097856341213077A010000000000000000000000", DBManager.GetReadListByNode(water, false).Rows[0]["READ_DATAGRAM"]);
 
-            Assert.Equal(DialogResult.OK, Export(17, 0, null, null, OutFile("buffer.txt"), "").DialogResult);
-            DBManager.DeleteAllReadings();
-            Assert.True(FileManager.ImportReadingFileBack(OutFile("buffer.txt")));
+            Assert.True(FileManager.ImportReadingFileBack(reads));
 
             Assert.Equal("2D44B4097856341213077A010000000000000000000000", DBManager.GetReadListByNode(water, false).Rows[0]["READ_DATAGRAM"]);
         }

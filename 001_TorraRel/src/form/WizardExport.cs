@@ -14,8 +14,7 @@ namespace TorraRel.form
     /// of the type: a list as 15T text (11, from the list grid and its view), CSV (13, through the
     /// grid) or XML (14, the node's subtree, 0 the whole tree, with the keys when ckWithKey is
     /// checked); the keys of a list as text (12) or CSV with a header and the checked columns
-    /// (19); the whole reading buffer as one datagram a line (17, readable by the reading import).
-    /// Readings (15 CSV, 16 XML) go on to step 2, Export2StepUC, over the grid and view given,
+    /// (19). Readings (15 CSV, 16 XML) go on to step 2, Export2StepUC, over the grid and view given,
     /// which ends the wizard through nextStep2. The wizard ends with OK, or Abort when the file
     /// could not be written.
     /// </summary>
@@ -36,7 +35,7 @@ namespace TorraRel.form
             this.grid = grid;
             this.view = view;
 
-            if (exportType == 14 || exportType == 16 || exportType == 17)
+            if (exportType == 14 || exportType == 16)
             {
                 lySeparatore.Visibility = LayoutVisibility.Never;
             }
@@ -127,9 +126,6 @@ namespace TorraRel.form
                 case 19:
                     res = FileManager.ExportKeys(filename, separatore, DBManager.GetKeysList(idNode), true,
                         ckWithGeneration.Checked, ckWithMedium.Checked, ckWithManufacturer.Checked);
-                    break;
-                case 17:
-                    res = FileManager.Exportbuffer(filename, DBManager.getAllLastRead());
                     break;
                 case 15:
                 case 16:
