@@ -1,23 +1,18 @@
-using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
+using TorraRel.communication;
+using TorraRel.utils;
 
 namespace TorraRel.uc.grid
 {
-    public partial class ReadAmbSensorUC : UserControl
+    /// <summary>
+    /// Readings of an ambient sensor list (form 106), decoded by ReadManager.parseAmbDatagram.
+    /// </summary>
+    public partial class ReadAmbSensorUC : ReadGridUC
     {
-        public GridControl gcReadList = new GridControl();
-        public GridView vwReadList = new GridView();
-
-        public ReadAmbSensorUC(bool b) { }
-
-        public void LoadLanguage() { }
-        public void changeNode(long idNode, bool hideread) { }
-        public void reloadNode(long idNode, bool hideread) { }
-
-        public void setTitle(string title) { }
-        public void setType(string type) { }
-        public DataRow getFocusDataRow() { return null; }
+        public ReadAmbSensorUC(bool isArchive)
+        {
+            InitializeComponent();
+            Init(106, (short)AppConstants.RN_TYPE.AMBIENT_SENSOR_NODE, isArchive, ReadManager.parseAmbDatagram, LegendUtils.brushAmbSensor,
+                "colErrTempExced", "colErrHumExced", "colErrSensor", "colErrRimMod", "colErrBatt");
+        }
     }
 }

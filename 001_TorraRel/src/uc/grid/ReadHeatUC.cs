@@ -1,23 +1,18 @@
-using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
+using TorraRel.communication;
+using TorraRel.utils;
 
 namespace TorraRel.uc.grid
 {
-    public partial class ReadHeatUC : UserControl
+    /// <summary>
+    /// Readings of a heat meter list (form 110), decoded by ReadManager.parseHeatDatagram.
+    /// </summary>
+    public partial class ReadHeatUC : ReadGridUC
     {
-        public GridControl gcReadList = new GridControl();
-        public GridView vwReadList = new GridView();
-
-        public ReadHeatUC(bool b) { }
-
-        public void LoadLanguage() { }
-        public void changeNode(long idNode, bool hideread) { }
-        public void reloadNode(long idNode, bool hideread) { }
-
-        public void setTitle(string title) { }
-        public void setType(string type) { }
-        public DataRow getFocusDataRow() { return null; }
+        public ReadHeatUC(bool isArchive)
+        {
+            InitializeComponent();
+            Init(110, (short)AppConstants.RN_TYPE.HEAT_METER_NODE, isArchive, ReadManager.parseHeatDatagram, LegendUtils.brushHeat,
+                "colErrBatt", "colErrFrodeMagn", "colErrSensor", "colErrRimMod");
+        }
     }
 }
