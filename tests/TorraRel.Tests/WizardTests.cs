@@ -249,7 +249,7 @@ namespace TorraRel.Tests
             long water = NewNode("Water", 1);
             DBManager.InsertNewModule("2", "00000002", "", "", "", "", "", "", "", "", "", "", "", "", "", water, out _);
 
-            WizardImport wizard = ImportList(3, water, WriteFile("ID;SERIAL;NAME", "1;00000001;A", "2;00000002;B"), "cbID", "ID", "cbModulo", "SERIAL");
+            WizardImport wizard = ImportList(3, water, WriteFile("ID;SERIAL;NAME", "1;00000001;A", "2;2;B"), "cbID", "ID", "cbModulo", "SERIAL");
 
             Assert.Equal(DialogResult.Abort, wizard.DialogResult);
             Assert.Equal("2 ", wizard.line_with_error);

@@ -609,7 +609,7 @@ namespace TorraRel.db
                     }
                     ids.Add(id);
 
-                    state = DBManager.isSerialInList(id, deviceType);//at most one occurrence
+                    state = DBManager.isSerialInList(id.PadLeft(8, '0'), deviceType);//at most one occurrence
                     if (state == -1)
                     {
                         if (TorraRel.utils.MyConstant.isJalvizaServ)
