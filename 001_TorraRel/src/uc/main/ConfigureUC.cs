@@ -88,10 +88,10 @@ namespace TorraRel.uc.main
         {
             selectedType = type;
             pnlConfig.Controls.Clear();
-            pnlConfig.Controls.Add(Panel(type));
+            pnlConfig.Controls.Add(panelOf(type));
         }
 
-        private UserControl Panel(short type)
+        private UserControl panelOf(short type)
         {
             switch (type)
             {
@@ -134,7 +134,7 @@ namespace TorraRel.uc.main
         /// <summary>Called by ChangeBattValues when its values change.</summary>
         public void recalcBatt()
         {
-            ((dynamic)Panel(selectedType)).computeBatteryLife();
+            ((dynamic)panelOf(selectedType)).computeBatteryLife();
         }
 
         #endregion
@@ -252,7 +252,7 @@ namespace TorraRel.uc.main
 
         public void barBtnLoadDefaultConfig()
         {
-            ((dynamic)Panel(selectedType)).LoadDefaultConfig();
+            ((dynamic)panelOf(selectedType)).LoadDefaultConfig();
         }
 
         #endregion
