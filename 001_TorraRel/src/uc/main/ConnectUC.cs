@@ -71,6 +71,8 @@ namespace TorraRel.uc.main
             btnCloseIR.Enabled = irOpen;
             timerPoll.Enabled = radioOpen || irOpen;
             mainForm.SetStatus((short)(radioOpen && irOpen ? 4 : irOpen ? 3 : radioOpen ? 2 : 1));
+            mainForm.enableDisableBarBtnStartStopConfig(radioOpen);
+            mainForm.enableDisableBarbtnConfigFromIRDA(irOpen);
         }
 
         private void btnOpen_Click(object sender, EventArgs e)
