@@ -53,6 +53,18 @@ namespace TorraRel.uc.grid
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.Size(751, 20);
             // 
+            // vwReadList (its columns fixed in width before the grid shows them)
+            // 
+            this.vwReadList.OptionsView.ColumnAutoWidth = false;
+            this.vwReadList.Columns.AddRange(new GridColumn[] {
+            this.colID, this.colIdNode, this.colIDDevice, this.colModulo, this.colContatore, this.colAddress, this.colNumber,
+            this.colSurname, this.colName, this.colCity, this.colPostalCode, this.colNote, this.colData, this.colDataInDatagram,
+            this.colSelfRead, this.colDatagram, this.colIsCrypt, this.colErrAlarm});
+            this.vwReadList.GridControl = this.gcReadList;
+            this.vwReadList.Name = "vwReadList";
+            this.vwReadList.OptionsView.ShowGroupPanel = false;
+            this.vwReadList.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.vwReadList_RowCellStyle);
+            // 
             // gcReadList
             // 
             this.gcReadList.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -60,18 +72,6 @@ namespace TorraRel.uc.grid
             this.gcReadList.Name = "gcReadList";
             this.gcReadList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.vwReadList});
-            // 
-            // vwReadList
-            // 
-            this.vwReadList.Columns.AddRange(new GridColumn[] {
-            this.colID, this.colIdNode, this.colIDDevice, this.colModulo, this.colContatore, this.colAddress, this.colNumber,
-            this.colSurname, this.colName, this.colCity, this.colPostalCode, this.colNote, this.colData, this.colDataInDatagram,
-            this.colSelfRead, this.colDatagram, this.colIsCrypt, this.colErrAlarm});
-            this.vwReadList.GridControl = this.gcReadList;
-            this.vwReadList.Name = "vwReadList";
-            this.vwReadList.OptionsView.ColumnAutoWidth = false;
-            this.vwReadList.OptionsView.ShowGroupPanel = false;
-            this.vwReadList.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.vwReadList_RowCellStyle);
             // 
             // ReadGridUC
             // 

@@ -36,6 +36,14 @@ namespace TorraRel.uc.grid
             this.lyList.Name = "lyList";
             this.lyList.Text = "Letture fuori lista";
             // 
+            // vwReadOut (its columns fixed in width before the grid shows them)
+            // 
+            this.vwReadOut.OptionsView.ColumnAutoWidth = false;
+            this.vwReadOut.Columns.AddRange(new GridColumn[] { this.colType, this.colSerial, this.colDate, this.colRAW });
+            this.vwReadOut.GridControl = this.gcReadOut;
+            this.vwReadOut.Name = "vwReadOut";
+            this.vwReadOut.OptionsView.ShowGroupPanel = false;
+            // 
             // gcReadOut
             // 
             this.gcReadOut.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -43,14 +51,6 @@ namespace TorraRel.uc.grid
             this.gcReadOut.Name = "gcReadOut";
             this.gcReadOut.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.vwReadOut});
-            // 
-            // vwReadOut
-            // 
-            this.vwReadOut.Columns.AddRange(new GridColumn[] { this.colType, this.colSerial, this.colDate, this.colRAW });
-            this.vwReadOut.GridControl = this.gcReadOut;
-            this.vwReadOut.Name = "vwReadOut";
-            this.vwReadOut.OptionsView.ColumnAutoWidth = false;
-            this.vwReadOut.OptionsView.ShowGroupPanel = false;
             // 
             // ReadOutListUC
             // 
