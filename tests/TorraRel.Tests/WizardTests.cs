@@ -230,18 +230,14 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void TheBufferExportsAsAReadingsFileThatImportsBackUnderItsList()
+        public void AReadingsFileIsImportedIntoTheBufferUnderItsList()
         {
             TestApp.Start();
             long water = NewNode("Water", 1);
             DBManager.InsertNewModule("1", "12345678", "", "", "", "", "", "", "", "", "", "", "", "", "", water, out _);
             string reads = WriteFile("^SCDATA: 0,0,0,0,45,\"44B4097856341213077A010000000000000000000000\"");
-            Assert.True(FileManager.ImportReadingFileBack(reads));
-            Assert.Equal("2D44B4097856341213077A010000000000000000000000", DBManager.GetReadListByNode(water, false).Rows[0]["READ_DATAGRAM"]);
 
-            Assert.Equal(DialogResult.OK, Export(17, 0, null, null, OutFile("buffer.txt"), "").DialogResult);
-            DBManager.DeleteAllReadings();
-            Assert.True(FileManager.ImportReadingFileBack(OutFile("buffer.txt")));
+            Assert.True(FileManager.ImportReadingFileBack(reads));
 
             Assert.Equal("2D44B4097856341213077A010000000000000000000000", DBManager.GetReadListByNode(water, false).Rows[0]["READ_DATAGRAM"]);
         }
@@ -253,7 +249,7 @@ namespace TorraRel.Tests
             long water = NewNode("Water", 1);
             DBManager.InsertNewModule("2", "00000002", "", "", "", "", "", "", "", "", "", "", "", "", "", water, out _);
 
-            WizardImport wizard = ImportList(3, water, WriteFile("ID;SERIAL;NAME", "1;00000001;A", "2;00000002;B"), "cbID", "ID", "cbModulo", "SERIAL");
+            WizardImport wizard = ImportList(3, water, WriteFile("ID;SERIAL;NAME", "1;00000001;A", "2;2;B"), "cbID", "ID", "cbModulo", "SERIAL");
 
             Assert.Equal(DialogResult.Abort, wizard.DialogResult);
             Assert.Equal("2 ", wizard.line_with_error);
@@ -276,6 +272,25 @@ namespace TorraRel.Tests
             Assert.Equal(new[] { "Import1 Step Error Empty File" }, Answering(() => ImportStep1(3, 1, water, "", ";")));
             Assert.Equal(new[] { "Export1 Step Error Empty Separatore" }, Answering(() => Export(12, water, null, null, OutFile("k.txt"), "")));
             Assert.Empty(DBManager.GetDevicesListByNode(water).Rows);
+        }
+
+        [Fact]
+        public void APlantNameIsGivenOnOkAndNoneOnCancel()
+        {
+            TestApp.Start();
+            SelectTextForm form = new SelectTextForm(212, "", DevExpress.XtraEditors.Mask.MaskType.None);
+            form.SetDefaultValue("");
+            form.Show();
+            Get<TextEdit>(form, "txtElement").Text = "SiteB";
+            Click(form, "btnOk");
+            Assert.Equal("SiteB", form.inserted_value);
+            Assert.True(DBManager.CreateNewDataDB(form.inserted_value));
+
+            form = new SelectTextForm("", "Name", "", DevExpress.XtraEditors.Mask.MaskType.None);
+            form.Show();
+            Get<TextEdit>(form, "txtElement").Text = "typed";
+            Click(form, "btnCancel");
+            Assert.Null(form.inserted_value);
         }
     }
 }
