@@ -193,7 +193,7 @@ namespace TorraRel.Tests
         {
             Show(List("Water", 1));
 
-            List<string> messages = Dialogs.Run(tree.barBtnAddSelfRead, Dialogs.Press(DialogResult.OK));
+            List<string> messages = DialogQueue.Run(tree.barBtnAddSelfRead, DialogQueue.Press(DialogResult.OK));
 
             Assert.Equal(new[] { LangManager.TranslatedMessage("TreeUC_SelfReadErrorList") }, messages);
         }
@@ -239,9 +239,9 @@ namespace TorraRel.Tests
             bool moved = true;
 
             Show(list);
-            List<string> messages = Dialogs.Run(() => moved &= readUC.barBtnMoveReadOut(false), Dialogs.Press(DialogResult.OK));
+            List<string> messages = DialogQueue.Run(() => moved &= readUC.barBtnMoveReadOut(false), DialogQueue.Press(DialogResult.OK));
             Show(folder);
-            messages.AddRange(Dialogs.Run(() => moved &= readUC.barBtnMoveAllReadOut(false), Dialogs.Press(DialogResult.OK)));
+            messages.AddRange(DialogQueue.Run(() => moved &= readUC.barBtnMoveAllReadOut(false), DialogQueue.Press(DialogResult.OK)));
 
             Assert.False(moved);
             Assert.Equal(new[] { LangManager.TranslatedMessage("ReadOutUC_TypeError"), LangManager.TranslatedMessage("ReadOutUC_TypeError2") }, messages);
@@ -298,13 +298,13 @@ namespace TorraRel.Tests
         /// <summary>Goes through the export wizard: the file, then the columns, then the message.</summary>
         private static void Export(Action job, string file)
         {
-            Dialogs.Run(job, f =>
+            DialogQueue.Run(job, f =>
             {
                 f.Controls.Find("edFilename", true)[0].Text = file;
                 f.Controls.Find("edSeparatore", true)[0].Text = ";";
-                Dialogs.Click(f, "btnNext");
-                Dialogs.Click(f.Controls.OfType<Export2StepUC>().Single(), "btnNext");
-            }, Dialogs.Press(DialogResult.OK));
+                DialogQueue.Click(f, "btnNext");
+                DialogQueue.Click(f.Controls.OfType<Export2StepUC>().Single(), "btnNext");
+            }, DialogQueue.Press(DialogResult.OK));
         }
 
         [Fact]
@@ -329,7 +329,7 @@ namespace TorraRel.Tests
             long folder = List("Building", 0);
             tree.archiveUC.changeNode(folder, 0, "Building", "");
 
-            List<string> messages = Dialogs.Run(() => tree.archiveUC.ExportLastLett(15), Dialogs.Press(DialogResult.OK));
+            List<string> messages = DialogQueue.Run(() => tree.archiveUC.ExportLastLett(15), DialogQueue.Press(DialogResult.OK));
 
             Assert.Equal(new[] { LangManager.TranslatedMessage("MainForm_ImportExportSelectNodeError") }, messages);
         }

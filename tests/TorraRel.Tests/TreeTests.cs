@@ -18,7 +18,7 @@ namespace TorraRel.Tests
     /// Drives the modal dialogs a job opens: each one that comes to the top gets the next answer,
     /// in order (a dialog that comes back after a message box gets an answer of its own).
     /// </summary>
-    internal static class Dialogs
+    internal static class DialogQueue
     {
         /// <summary>
         /// Runs the job; gives the texts of the message boxes it showed. Every answer must be used.
@@ -89,7 +89,7 @@ namespace TorraRel.Tests
 
         private long AddNode(Action job, string label)
         {
-            Dialogs.Run(job, Dialogs.Fill("btnSave", "txtName", label));
+            DialogQueue.Run(job, DialogQueue.Fill("btnSave", "txtName", label));
             return tree.idSelectedNode;
         }
 
@@ -100,7 +100,7 @@ namespace TorraRel.Tests
 
         private long AddModule(string serial)
         {
-            Dialogs.Run(() => tree.barBtnNewModule(false), Dialogs.Fill("btnSave", "txtModulo", serial, "txtSurname", "Rossi"));
+            DialogQueue.Run(() => tree.barBtnNewModule(false), DialogQueue.Fill("btnSave", "txtModulo", serial, "txtSurname", "Rossi"));
             return DBManager.isSerialInList(serial, tree.idNodeType);
         }
 
@@ -124,7 +124,7 @@ namespace TorraRel.Tests
             long sub = AddNode(tree.barBtnAddSubNode, "Floor 1");
             long list = AddNode(tree.barBtnAddLeaf, "Water 1");
 
-            List<string> messages = Dialogs.Run(tree.barBtnAddSubNode, Dialogs.Fill("btnSave", "txtName", "Under a list"), Dialogs.Press(DialogResult.OK));
+            List<string> messages = DialogQueue.Run(tree.barBtnAddSubNode, DialogQueue.Fill("btnSave", "txtName", "Under a list"), DialogQueue.Press(DialogResult.OK));
 
             Assert.Equal(new[] { Message("TreeUC_AddNodeToInvalidNode") }, messages);
             Assert.Equal(new object[] { folder, sub }, Nodes().Rows.Cast<DataRow>().Select(r => r["ID_FATHER"]).Skip(1));
@@ -137,7 +137,7 @@ namespace TorraRel.Tests
         {
             long folder = AddNode(tree.barBtnAddNode, "Building A");
 
-            Dialogs.Run(tree.barBtnRenameNode, Dialogs.Fill("btnOk", "txtElement", "Building B"));
+            DialogQueue.Run(tree.barBtnRenameNode, DialogQueue.Fill("btnOk", "txtElement", "Building B"));
 
             Assert.Equal("Building B", DBManager.GetLabelByNode(folder));
             Assert.Equal("Building B", tree.treeList.FocusedNode["LABEL"]);
@@ -152,11 +152,11 @@ namespace TorraRel.Tests
             DBManager.addDatagramToBuffer(false, "12345678", 1, new byte[] { 1, 2 }, module, 0);
             Focus(folder);
 
-            List<string> messages = Dialogs.Run(tree.barBtnDeleteNode, Dialogs.Press(DialogResult.No));
+            List<string> messages = DialogQueue.Run(tree.barBtnDeleteNode, DialogQueue.Press(DialogResult.No));
             Assert.Equal(new[] { Message("TreeUC_DeleteNode") }, messages);
             Assert.Equal(2, Nodes().Rows.Count);
 
-            Dialogs.Run(tree.barBtnDeleteNode, Dialogs.Press(DialogResult.Yes));
+            DialogQueue.Run(tree.barBtnDeleteNode, DialogQueue.Press(DialogResult.Yes));
             Assert.Equal(0, Nodes().Rows.Count);
             Assert.Equal("0", DBManager.ExecuteScalar("SELECT COUNT(*) FROM TR_MODULELIST", TestApp.DataConn));
             Assert.Equal(0, DBManager.GetBufferSize());
@@ -191,7 +191,7 @@ namespace TorraRel.Tests
             AddNode(tree.barBtnAddSubNode, "B1");
             Focus(list);
 
-            Dialogs.Run(tree.barBtnMoveNode, Dialogs.Select(b));
+            DialogQueue.Run(tree.barBtnMoveNode, DialogQueue.Select(b));
 
             DataRow moved = Nodes().Select("ID_NODE = " + list)[0];
             Assert.Equal(new object[] { b, 1L }, new[] { moved["ID_FATHER"], moved["ORDER_NUM"] });
@@ -205,8 +205,8 @@ namespace TorraRel.Tests
             long sub = AddNode(tree.barBtnAddSubNode, "A1");
             Focus(a);
 
-            List<string> messages = Dialogs.Run(tree.barBtnMoveNode,
-                Dialogs.Select(a), Dialogs.Press(DialogResult.OK), Dialogs.Select(sub), Dialogs.Press(DialogResult.OK), Dialogs.Press(DialogResult.Cancel));
+            List<string> messages = DialogQueue.Run(tree.barBtnMoveNode,
+                DialogQueue.Select(a), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(sub), DialogQueue.Press(DialogResult.OK), DialogQueue.Press(DialogResult.Cancel));
 
             Assert.Equal(new[] { Message("SelectNodeForm_ErrorSameNode"), Message("SelectNodeForm_ErrorInvalidNode") }, messages);
             Assert.Equal(0L, Nodes().Select("ID_NODE = " + a)[0]["ID_FATHER"]);
@@ -235,10 +235,10 @@ namespace TorraRel.Tests
             Focus(folder);
             AddNode(tree.barBtnAddLeaf, "Water 2");
 
-            List<string> messages = Dialogs.Run(() => tree.barBtnNewModule(false),
-                Dialogs.Fill("btnSave", "txtModulo", " "), Dialogs.Press(DialogResult.OK),
-                Dialogs.Fill("btnSave", "txtModulo", "12345678"), Dialogs.Press(DialogResult.OK),
-                Dialogs.Fill("btnCancel"));
+            List<string> messages = DialogQueue.Run(() => tree.barBtnNewModule(false),
+                DialogQueue.Fill("btnSave", "txtModulo", " "), DialogQueue.Press(DialogResult.OK),
+                DialogQueue.Fill("btnSave", "txtModulo", "12345678"), DialogQueue.Press(DialogResult.OK),
+                DialogQueue.Fill("btnCancel"));
 
             Assert.Equal(new[] { Message("CreateModuleForm_EmptySerial"), Message("CreateModuleForm_ExistingSerial") }, messages);
             Assert.Equal("1", DBManager.ExecuteScalar("SELECT COUNT(*) FROM TR_MODULELIST", TestApp.DataConn));
@@ -249,7 +249,7 @@ namespace TorraRel.Tests
         {
             AddNode(tree.barBtnAddNode, "Building A");
 
-            List<string> messages = Dialogs.Run(() => tree.barBtnNewModule(false), Dialogs.Press(DialogResult.OK));
+            List<string> messages = DialogQueue.Run(() => tree.barBtnNewModule(false), DialogQueue.Press(DialogResult.OK));
 
             Assert.Equal(new[] { Message("TreeUC_NewModuleError") }, messages);
         }
@@ -260,7 +260,7 @@ namespace TorraRel.Tests
             long list = AddNode(tree.barBtnAddLeaf, "Water 1");
             AddModule("12345678");
 
-            Dialogs.Run(() => tree.barBtnNewModule(true), Dialogs.Fill("btnSave", "txtModulo", "87654321"));
+            DialogQueue.Run(() => tree.barBtnNewModule(true), DialogQueue.Fill("btnSave", "txtModulo", "87654321"));
 
             Assert.Equal("Rossi", DBManager.GetDevicesListByNode(list).Select("MODULE = '87654321'")[0]["SURNAME"]);
         }
@@ -271,7 +271,7 @@ namespace TorraRel.Tests
             long list = AddNode(tree.barBtnAddLeaf, "Water 1");
             long module = AddModule("12345678");
 
-            Dialogs.Run(tree.barBtnUpdateModule, Dialogs.Fill("btnSave", "txtSurname", "Bianchi", "txtCity", "Roma"));
+            DialogQueue.Run(tree.barBtnUpdateModule, DialogQueue.Fill("btnSave", "txtSurname", "Bianchi", "txtCity", "Roma"));
 
             DataRow row = DBManager.GetDevicesListByNode(list).Rows[0];
             Assert.Equal(new object[] { module, "12345678", "Bianchi", "Roma" }, new[] { row["ID_MODULE"], row["MODULE"], row["SURNAME"], row["CITY"] });
@@ -284,11 +284,11 @@ namespace TorraRel.Tests
             long module = AddModule("12345678");
             DBManager.addDatagramInReadList("01", "", module, "01/01/2024 0:00:00", "");
 
-            List<string> messages = Dialogs.Run(tree.barBtnDeleteModule, Dialogs.Press(DialogResult.No));
+            List<string> messages = DialogQueue.Run(tree.barBtnDeleteModule, DialogQueue.Press(DialogResult.No));
             Assert.Equal(new[] { Message("TreeUC_DeleteModuleInfo") }, messages);
             Assert.Equal(1, DBManager.GetDevicesListByNode(list).Rows.Count);
 
-            Dialogs.Run(tree.barBtnDeleteModule, Dialogs.Press(DialogResult.Yes));
+            DialogQueue.Run(tree.barBtnDeleteModule, DialogQueue.Press(DialogResult.Yes));
             Assert.Equal(0, DBManager.GetDevicesListByNode(list).Rows.Count);
             Assert.Equal(0, DBManager.GetArchiveListByModule(module).Rows.Count);
             Assert.Null(tree.listUC.getFocusDataRow());
@@ -303,8 +303,8 @@ namespace TorraRel.Tests
             long water1 = AddNode(tree.barBtnAddLeaf, "Water 1");
             long module = AddModule("12345678");
 
-            List<string> messages = Dialogs.Run(tree.barBtnMoveModule,
-                Dialogs.Select(folder), Dialogs.Press(DialogResult.OK), Dialogs.Select(water1), Dialogs.Press(DialogResult.OK), Dialogs.Select(water2));
+            List<string> messages = DialogQueue.Run(tree.barBtnMoveModule,
+                DialogQueue.Select(folder), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(water1), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(water2));
 
             Assert.Equal(new[] { Message("SelectNodeForm_ErrorInvalidNode"), Message("SelectNodeForm_ErrorSameNode") }, messages);
             Assert.Equal(water2.ToString(), DBManager.ExecuteScalar("SELECT ID_NODE FROM TR_MODULELIST WHERE ID_MODULE = ?", TestApp.DataConn, module));
