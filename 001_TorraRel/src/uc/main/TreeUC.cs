@@ -64,6 +64,7 @@ namespace TorraRel.uc.main
             listUC.LoadLanguage();
             readUC.LoadLanguage();
             archiveUC.LoadLanguage();
+            configUC.LoadLanguage();
         }
 
         #region Tree
@@ -161,6 +162,11 @@ namespace TorraRel.uc.main
                     readUC.changeModuleType(node, title, NodeTypeText(idNodeType), mainForm.hideread);
                     mainForm.LoadLegend(idNodeType);
                     mainForm.ShowHeatCostAllocatorConfig(idNodeType);
+                    break;
+                case 3:
+                    // A list node shows the config panel of its category.
+                    if (idNodeType >= 1 && idNodeType <= 5)
+                        configUC.rgDeviceCat.EditValue = idNodeType;
                     break;
             }
         }
