@@ -51,6 +51,7 @@ namespace TorraRel
         public uc.main.ConnectUC connectUC;
         private System.Windows.Forms.Timer timerRibbonMessage;
         private System.Windows.Forms.Timer timerRibbonMessageIRDA;
+        private System.Windows.Forms.Timer timerUpdateRead;
         public bool hideread = false;
         bool isLoadingImplant = false;
 
@@ -391,6 +392,12 @@ namespace TorraRel
             timerRibbonMessageIRDA.Interval = 500;
             timerRibbonMessageIRDA.Tick += new EventHandler(timerRibbonMessageIRDA_Tick);
             timerRibbonMessageIRDA.Enabled = false;
+
+            // The readings page shows the readings that came in since its last look.
+            timerUpdateRead = new System.Windows.Forms.Timer();
+            timerUpdateRead.Interval = 1000;
+            timerUpdateRead.Tick += new EventHandler(timerUpdateRead_Tick);
+            timerUpdateRead.Enabled = true;
 
             // The splash is closed before LoadLanguage and the skin change so the splash does not
             // stay on top of the ready window.

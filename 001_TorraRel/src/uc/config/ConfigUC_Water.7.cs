@@ -426,8 +426,7 @@ namespace TorraRel.uc.config
                     }
                     else if (this.isBtnJoin)
                     {
-                        // No branch of the ack handler matches sequenzaAK 3, so the ack that
-                        // follows the join ends the chain.
+                        // The ack that follows the join ends the chain.
                         this.sequenzaAK = 3;
                         c.hydrodigitMethods.forzaJoin();
                     }
@@ -546,6 +545,7 @@ namespace TorraRel.uc.config
                         {
                             this.sequenzaAK = 2;
                             this.saveconfigHidrodigit();
+                            closerial();
                         }
                         else
                         {
@@ -594,8 +594,8 @@ namespace TorraRel.uc.config
                         switch (this.sequenzaAK)
                         {
                             // sequenzaAK 0 follows the AMR write and sends the fixed radio2
-                            // schedule. sequenzaAK 1 follows a final write and saves. Other values
-                            // do nothing.
+                            // schedule. sequenzaAK 1 follows a final write and saves, 3 the join;
+                            // both end the session. Other values do nothing.
                             case 0:
                                 int mesi1 = 62;
                                 if (ckWeekend.Checked)
@@ -616,6 +616,10 @@ namespace TorraRel.uc.config
                             case 1:
                                 this.sequenzaAK = 2;
                                 this.saveconfigHidrodigit();
+                                closerial();
+                                break;
+                            case 3:
+                                closerial();
                                 break;
                         }
                     }

@@ -1,6 +1,9 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraLayout.Utils;
+using TorraRel.communication;
 using TorraRel.db;
 using TorraRel.form;
 using TorraRel.Properties;
@@ -32,6 +35,10 @@ namespace TorraRel.uc.main
         private ConfigUC_AmbSensor cfgAmbSensor;
         private ConfigUC_Water cfgOther;
 
+        /// <summary>Seconds a sent configuration waits for its acknowledgement, as the water panel's IR watchdog.</summary>
+        private const int ackTimeout = 8;
+        private Timer timerProg;
+
         public ConfigureUC(MainForm mainForm)
         {
             this.mainForm = mainForm;
@@ -51,6 +58,9 @@ namespace TorraRel.uc.main
             rgDeviceCat.EditValue = (short)1;
             showPanel(1);
             rgDeviceCat.SelectedIndexChanged += rgDeviceCat_SelectedIndexChanged;
+            timerProg = new Timer();
+            timerProg.Interval = 100;
+            timerProg.Tick += new EventHandler(timerProg_Tick);
         }
 
         public void LoadLanguage()
@@ -148,7 +158,10 @@ namespace TorraRel.uc.main
         public void changeProgState(bool start)
         {
             rgDeviceCat.Enabled = !start;
+            showResults();
             if (!start) return;
+            Session.showFinishProg = Session.showWrongDevice = Session.showWrongUM = Session.tx1_1_tx2_2_Ack = false;
+            ConfigManager.processedACK = ConfigManager.waitACK = false;
             switch (selectedType)
             {
                 case 1: cfgWater.prepareConfigData(); break;
@@ -175,11 +188,94 @@ namespace TorraRel.uc.main
         public void EnableResetIRDAButton(bool enable)
         {
             cfgHCA.Controls.Find("btnResetAllarm", true)[0].Enabled = enable;
+            showResults();
         }
 
         public void prepareConfiData_IrDA()
         {
             cfgHCA.prepareConfiData_IrDA();
+        }
+
+        /// <summary>
+        /// The results of programming come while programming is on (the category locked), those of the heat
+        /// cost allocators' IrDA configuration and alarm reset while the optical head is open.
+        /// </summary>
+        private void showResults()
+        {
+            timerProg.Enabled = !rgDeviceCat.Enabled || mainForm.connectUC.CheckIROpen();
+        }
+
+        /// <summary>
+        /// Shows in the ribbon what CommunicationManager and IrDAManager raised: a module of another device or
+        /// unit, a configuration (or FTM password) sent, then its acknowledgement, which keeps the module's
+        /// configuration and key, or no acknowledgement within ackTimeout.
+        /// </summary>
+        private void timerProg_Tick(object sender, EventArgs e)
+        {
+            if (Session.showWrongDevice)
+            {
+                Session.showWrongDevice = false;
+                ribbon(LangManager.GetNameOf(() => Resources.langProgWrongDevice), Color.Red, " " + Session.wrongDeviceName);
+            }
+            if (Session.showWrongUM)
+            {
+                Session.showWrongUM = false;
+                ribbon(LangManager.GetNameOf(() => Resources.langProgWrongUM), Color.Red);
+            }
+            bool block = ConfigManager.sendFTMBlockPwd, unblock = ConfigManager.sendFTMUnblockPwd;
+            if (Session.showFinishProg)
+            {
+                Session.showFinishProg = false;
+                ribbon(block || unblock ? LangManager.GetNameOf(() => Resources.langFTMSent) : LangManager.GetNameOf(() => Resources.langProgSent), Color.Blue);
+            }
+            if (ConfigManager.processedACK || Session.tx1_1_tx2_2_Ack)
+            {
+                ribbon(block ? LangManager.GetNameOf(() => Resources.langBloccaOK) : unblock ? LangManager.GetNameOf(() => Resources.langSbloccaOK) : LangManager.GetNameOf(() => Resources.langProgOK), Color.Green);
+                if (!block && !unblock && !ConfigManager.resetAllarmeAperturaHCA)
+                    saveProgrammedModule();
+                endProg();
+            }
+            else if (ConfigManager.waitACK && (DateTime.Now - ConfigManager.lastConfigSentDate).TotalSeconds > ackTimeout)
+            {
+                ribbon(block ? LangManager.GetNameOf(() => Resources.langBloccaError) : unblock ? LangManager.GetNameOf(() => Resources.langSbloccaError) : LangManager.GetNameOf(() => Resources.langProgError), Color.Red);
+                endProg();
+            }
+        }
+
+        private void ribbon(string name, Color color, string more = "")
+        {
+            mainForm.updateRibbonMessage(LangManager.TranslatedMessage(name) + more, color);
+        }
+
+        /// <summary>The acknowledgement is taken; a password is sent once, a key kept once (a TXH gets none).</summary>
+        private void endProg()
+        {
+            ConfigManager.processedACK = ConfigManager.waitACK = Session.tx1_1_tx2_2_Ack = false;
+            ConfigManager.sendFTMBlockPwd = ConfigManager.sendFTMUnblockPwd = false;
+            ConfigManager.lastAESKeyUsed = null;
+        }
+
+        /// <summary>
+        /// Keeps the shown configuration and the key sent for the module that took them (dataToShow: serial
+        /// most significant byte first, generation at 7, medium at 9, manufacturer at 10-11), on its module
+        /// when the serial is in a list of the category, as the water panel keeps an IR configuration.
+        /// </summary>
+        private void saveProgrammedModule()
+        {
+            byte[] d = ConfigManager.dataToShow;
+            string serial = ByteUtils.ByteToHexWithoutSpace(d.Take(4).ToArray());
+            string generation = ByteUtils.ByteToHexWithoutSpace(new byte[] { d[7] }), medium = ByteUtils.ByteToHexWithoutSpace(new byte[] { d[9] });
+            string manufacturer = ByteUtils.ByteToHexWithoutSpace(new byte[] { d[10], d[11] });
+            string key = ConfigManager.lastAESKeyUsed == null ? "" : ByteUtils.ByteToHexWithoutSpace(ConfigManager.lastAESKeyUsed);
+            string config = prepareDBConfig(), consumption = getConsumption();
+            long id_module = DBManager.isSerialInList(serial, selectedType);
+            long id_config = id_module == -1 ? -1 : DBManager.HasConfigFromIdModule(id_module);
+            if (id_module == -1)
+                DBManager.InsertConfigWithouthIdModule(serial, selectedType, config, generation, medium, manufacturer, consumption, key);
+            else if (id_config == -1)
+                DBManager.CheckConfigWithouthIDOrCreate(id_module, serial, selectedType, config, generation, medium, manufacturer, consumption, key);
+            else
+                DBManager.UpdateModuleConfig(id_config, config, generation, medium, manufacturer, consumption, key);
         }
 
         #endregion
