@@ -78,7 +78,7 @@ namespace TorraRel.Tests
         /// The config page as TreeUC builds it into MainForm, with the parts of the main window it uses: the
         /// tree's selected node, the connection panel, the programming and IrDA buttons.
         /// </summary>
-        private static ConfigureUC Page(out TreeUC tree)
+        internal static ConfigureUC Page(out TreeUC tree)
         {
             TestApp.Start();
             Session.comIsOpen = false;
