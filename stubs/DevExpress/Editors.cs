@@ -108,6 +108,24 @@ namespace DevExpress.XtraEditors
         public bool DoValidate() => !IsModified || Properties.Mask.IsComplete(box.Text);
     }
 
+    /// <summary>A TextEdit of many lines, with a vertical scroll bar.</summary>
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit()
+        {
+            var box = (TextBox)Inner;
+            box.Multiline = true;
+            box.ScrollBars = ScrollBars.Vertical;
+        }
+
+        /// <summary>Mono lays out no docked child of a control not shown yet: the box takes the new size here.</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Inner.Size = ClientSize;
+        }
+    }
+
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox box;

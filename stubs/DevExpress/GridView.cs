@@ -175,6 +175,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The stand-in grid shows no auto-filter row, so no handle is one.</summary>
         public bool IsFilterRow(int rowHandle) => false;
 
+        /// <summary>The column of the focused cell; null when no cell has the focus. Setting it focuses that column's cell in the focused row.</summary>
+        public GridColumn FocusedColumn
+        {
+            get => grid?.CurrentCell?.OwningColumn.Tag as GridColumn;
+            set { if (grid?.CurrentCell != null && value?.Owner == Columns) grid.CurrentCell = grid.Rows[grid.CurrentCell.RowIndex].Cells[value.Col.Index]; }
+        }
+
         public int FocusedRowHandle
         {
             get => grid?.CurrentCell?.RowIndex ?? GridControl.InvalidRowHandle;

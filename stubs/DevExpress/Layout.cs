@@ -125,7 +125,7 @@ namespace DevExpress.XtraLayout
                 captions.Add(new KeyValuePair<Rectangle, BaseLayoutItem>(Scaled(text), li));
             }
             a = Scaled(a);
-            bool ownHeight = c is TextEdit || c is ComboBoxEdit || c is CheckEdit || c is SpinEdit || c is NumericUpDown || c is ComboBox;
+            bool ownHeight = c is TextEdit && !(c is MemoEdit) || c is ComboBoxEdit || c is CheckEdit || c is SpinEdit || c is NumericUpDown || c is ComboBox;
             Size size = li.FillControlToClientArea ? new Size(a.Width, ownHeight ? c.Height : a.Height) : c.Size;
             c.Size = size; // Windows Forms keeps it within the control's MinimumSize and MaximumSize
             int bit = (int)Math.Log((int)li.ControlAlignment, 2);

@@ -52,7 +52,7 @@ namespace TorraRel.Tests
         }
 
         /// <summary>A row with the columns the water decoding fills.</summary>
-        static DataRow DisplayRow()
+        internal static DataRow DisplayRow()
         {
             DataTable t = new DataTable();
             foreach (string c in new[] { "colID", "colIdNode", "colIDDevice", "colModulo", "colContatore", "colAddress", "colNumber", "colSurname", "colName",

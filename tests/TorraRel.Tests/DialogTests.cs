@@ -1,0 +1,273 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using TorraRel.communication;
+using TorraRel.db;
+using TorraRel.form;
+using TorraRel.utils;
+using Xunit;
+
+namespace TorraRel.Tests
+{
+    /// <summary>
+    /// The dialogs of keys, self-readings, HCA columns, connections and KC/KQ factors, shown and
+    /// driven as a user would.
+    /// </summary>
+    public class DialogTests
+    {
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static void Type(Control form, string name, string text)
+        {
+            Find<TextEdit>(form, name).Text = text;
+        }
+
+        /// <summary>
+        /// Clicks a DevExpress button of a shown form (it hosts a Windows Forms button).
+        /// </summary>
+        private static void Click(Control form, string name)
+        {
+            ((Button)Find<SimpleButton>(form, name).Controls[0]).PerformClick();
+        }
+
+        private static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Enter(SelfReadForm form, string value, string code, string valueAgain)
+        {
+            Type(form, "txtSelfRead", value);
+            Type(form, "txtVerifyCode", code);
+            Type(form, "txtVerifyRead", valueAgain);
+        }
+
+        private static long NewModule(short type, string serial)
+        {
+            DBManager.AddNode("Node" + type, 0, type, out long id_node);
+            DBManager.InsertNewModule("1", serial, "", "", "", "", "", "", "", "", "", "", "", "", "", id_node, out long id_module);
+            return id_node;
+        }
+
+        private static string Key(int id_key)
+        {
+            return DBManager.ExecuteScalar("SELECT KEY || '/' || IS_SELECTED FROM DB_AESKEYS WHERE ID_KEY = " + id_key, TestApp.DataConn);
+        }
+
+        /// <summary>
+        /// A water meter's radio frame (shared/DEVICE.md 2.4): 12345 litres, AES-128-CBC encrypted
+        /// with key, IV from the header and the access number.
+        /// </summary>
+        private static byte[] EncryptedWaterFrame(byte[] key)
+        {
+            byte acc = 7;
+            byte[] head = { 0x44, 0xB4, 0x09, 0x78, 0x56, 0x34, 0x12, 0x15, 0x07, 0x7A, acc, 0x00 };
+            byte[] plain = { 0x2F, 0x2F, 0x0C, 0x13, 0x45, 0x23, 0x01, 0x00, 0x04, 0x6D, 0x00, 0x00, 0x01, 0x01, 0x2F, 0x2F };
+            byte[] iv = head.Skip(1).Take(8).Concat(Enumerable.Repeat(acc, 8)).ToArray();
+            using (Aes aes = Aes.Create())
+            {
+                aes.Mode = CipherMode.CBC;
+                aes.Padding = PaddingMode.None;
+                byte[] body = new byte[] { 0x10, 0x05 }.Concat(aes.CreateEncryptor(key, iv).TransformFinalBlock(plain, 0, plain.Length)).ToArray();
+                byte[] frame = head.Concat(body).ToArray();
+                return new[] { (byte)frame.Length }.Concat(frame).ToArray();
+            }
+        }
+
+        [Fact]
+        public void TwoGlobalKeysAreSavedAndOneSelected()
+        {
+            TestApp.Start();
+            ManageAESKey form = Shown(new ManageAESKey());
+            Assert.True(Find<RadioButton>(form, "rbIndividualKey").Checked);
+
+            Type(form, "txtKey1", "00112233445566778899AABBCCDDEEFF");
+            Type(form, "txtKey2", "FFEEDDCCBBAA99887766554433221100");
+            Find<RadioButton>(form, "rbGlobalKey").Checked = true;
+            Find<RadioGroup>(form, "rgSelectedKey").SelectedIndex = 1;
+            Click(form, "btnSave");
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("00112233445566778899AABBCCDDEEFF/0", Key(1));
+            Assert.Equal("FFEEDDCCBBAA99887766554433221100/1", Key(2));
+            Assert.False(AESKeyManager.Instance.IsIndividualKeySelected());
+            Assert.Equal("FFEEDDCCBBAA99887766554433221100", AESKeyManager.Instance.GetGlobalKeySelected());
+
+            // Opened again, the form shows what was saved.
+            ManageAESKey again = Shown(new ManageAESKey());
+            Assert.True(Find<RadioButton>(again, "rbGlobalKey").Checked);
+            Assert.Equal(1, Find<RadioGroup>(again, "rgSelectedKey").SelectedIndex);
+            Assert.Equal("FFEEDDCCBBAA99887766554433221100", Find<TextEdit>(again, "txtKey2").Text);
+            again.Close();
+        }
+
+        [Fact]
+        public void IndividualModeKeepsTheKeysAndSelectsNone()
+        {
+            TestApp.Start();
+            DBManager.UpdateKey("00112233445566778899AABBCCDDEEFF", 3, true);
+            ManageAESKey form = Shown(new ManageAESKey());
+            Type(form, "txtOldTX1Key", "0102030405060708090A0B0C0D0E0F10");
+            Find<RadioButton>(form, "rbIndividualKey").Checked = true;
+            Click(form, "btnSave");
+
+            Assert.Equal("00112233445566778899AABBCCDDEEFF/0", Key(3));
+            Assert.Equal("0102030405060708090A0B0C0D0E0F10/0", Key(6));
+            Assert.True(AESKeyManager.Instance.IsIndividualKeySelected());
+        }
+
+        [Fact]
+        public void AnImportedIndividualKeyDecodesTheReadingAlreadyInTheBuffer()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            TestApp.Start();
+            long node = NewModule(1, "12345678");
+            byte[] key = Enumerable.Range(1, 16).Select(b => (byte)b).ToArray();
+            ReadManager.Instance.receivedDatagram("12345678", 1, EncryptedWaterFrame(key));
+            Assert.Equal("1", DBManager.GetReadListByNode(node, false).Rows[0]["ISCRYPT"].ToString());
+
+            string file = Path.Combine(MyConstant.AppPath, "keys.txt");
+            File.WriteAllLines(file, new[] { "12345678;" + ByteUtils.ByteToHexWithoutSpace(key), "99999999;" + ByteUtils.ByteToHexWithoutSpace(key) });
+            ManageAESKey form = Shown(new ManageAESKey());
+            Assert.True(form.ImportKeys(file, out string line_with_error));
+            Assert.Equal("", line_with_error);
+            form.Close();
+
+            DataRow read = DBManager.GetReadListByNode(node, false).Rows[0];
+            Assert.Equal("0", read["ISCRYPT"].ToString());
+            Assert.Equal("12.345 m3", ReadManager.parseWaterDatagram(null, read, HydrodigitTests.DisplayRow())["colActualValue"]);
+        }
+
+        [Fact]
+        public void ASelfReadIsStoredOnTheModule()
+        {
+            TestApp.Start();
+            long node = NewModule(1, "12345678");
+            long id_module = DBManager.isSerialInList("12345678", 1);
+
+            SelfReadForm form = Shown(new SelfReadForm(id_module, "12345678", 1));
+            Enter(form, "123", "12345678", "123");
+            Click(form, "btnSave");
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("123", DBManager.GetReadListByNode(node, false).Rows[0]["SELF_READ"].ToString());
+        }
+
+        [Fact]
+        public void ASelfReadWithAWrongCheckCodeIsRefusedAndAnotherOneReplacesTheFirst()
+        {
+            TestApp.Start();
+            long node = NewModule(1, "12345678");
+            SelfReadForm form = Shown(new SelfReadForm(DBManager.isSerialInList("12345678", 1), "12345678", 1));
+
+            Assert.Equal("InsertSelfRead_DataError", form.CheckData());
+            Type(form, "txtSelfRead", "123");
+            Assert.Equal("InsertSelfRead_DataCheckNotInsert", form.CheckData());
+            Enter(form, "123", "12345679", "123");
+            Assert.Equal("InsertSelfRead_DataCheckError", form.CheckData());
+            Enter(form, "123", "12345678", "124");
+            Assert.Equal("InsertSelfRead_DataCheckError", form.CheckData());
+            Enter(form, "123", "12345678", "123");
+            Assert.Null(form.CheckData());
+            Click(form, "btnSave");
+
+            SelfReadForm second = Shown(new SelfReadForm(DBManager.isSerialInList("12345678", 1), "12345678", 1));
+            Enter(second, "150", "12345678", "150");
+            Click(second, "btnSave");
+            Assert.Equal("150", DBManager.GetReadListByNode(node, false).Rows[0]["SELF_READ"].ToString());
+            Assert.Equal("1", DBManager.ExecuteScalar("SELECT COUNT(*) FROM BF_BUFFER", TestApp.DataConn));
+        }
+
+        [Fact]
+        public void TheChosenHcaColumnsAreSaved()
+        {
+            TestApp.Start();
+            ManageHeatCostAllocColumn form = Shown(new ManageHeatCostAllocColumn());
+            CheckedListBox boxes = Find<CheckedListBox>(form, "clbColumns");
+            Assert.Equal(new[] { 0 }, boxes.CheckedIndices.Cast<int>());
+            boxes.SetItemChecked(0, false);
+            boxes.SetItemChecked(2, true);
+            boxes.SetItemChecked(10, true);
+            Click(form, "btnSave");
+
+            Assert.True(form.result);
+            Assert.Equal(new[] { "colSTO", "colDateDOP" }, DBManager.GetSelectedHeatCostAllocatorColumns().AsEnumerable().Select(r => r["LABEL"].ToString()));
+        }
+
+        [Fact]
+        public void AConnectionIsAddedAndRenamed()
+        {
+            TestApp.Start();
+            CreateConnectionForm add = Shown(new CreateConnectionForm(null));
+            Type(add, "txtServer", "https://srv");
+            Type(add, "txtName", "Home");
+            Type(add, "txtUsername", "user");
+            Type(add, "txtPassword", "pwd");
+            Click(add, "btnSave");
+            Assert.Equal("Home", DBManager.GetConnections().Single().name);
+
+            CreateConnectionForm rename = Shown(new CreateConnectionForm(DBManager.GetConnections()[0]));
+            Assert.Equal("https://srv", Find<TextEdit>(rename, "txtServer").Text);
+            Type(rename, "txtName", "Office");
+            Click(rename, "btnSave");
+
+            Models.Connection conn = DBManager.GetConnections().Single();
+            Assert.Equal(new[] { "https://srv", "Office", "user", "pwd" }, new[] { conn.server, conn.name, conn.username, conn.password });
+        }
+
+        [Fact]
+        public void ARadiatorIsPickedFromTheKcListAndAKqComputed()
+        {
+            TestApp.Start();
+            // As the HCA panel opens them for an allocator on the radiator (HydroClima RFM).
+            KCListForm list = Shown(new KCListForm(false));
+            GridView view = (GridView)Find<GridControl>(list, "gcKCList").MainView;
+            Assert.False(view.Columns["colKc_Remote_66"].Visible);
+            view.FocusedRowHandle = 4;
+            view.FocusedColumn = view.Columns["colKc_V2_75"];
+            Click(list, "btnLoad");
+            Assert.Equal(DialogResult.OK, list.DialogResult);
+            Assert.Equal(1.030m, list.kc);
+
+            KQCalcForm calc = Shown(new KQCalcForm());
+            Find<SpinEdit>(calc, "nuPower").Value = 1500;
+            Find<SpinEdit>(calc, "nuPowerRif").Value = 1200;
+            Click(calc, "btnSave");
+            Assert.Equal(DialogResult.OK, calc.DialogResult);
+            Assert.Equal(1.25, calc.factor);
+        }
+
+        [Fact]
+        public void TheKcListOffersTheRemoteSensorColumnsAndLoadsOnlyAKcCell()
+        {
+            TestApp.Start();
+            KCListForm form = Shown(new KCListForm(true));
+            GridView view = (GridView)Find<GridControl>(form, "gcKCList").MainView;
+            Assert.False(view.Columns["colKc_V1_66"].Visible);
+            Assert.Equal("Resource Heater Type1", view.GetRowCellValue(0, "NAME"));
+
+            // The focused cell is not a KC: nothing is loaded.
+            view.FocusedRowHandle = 1;
+            Click(form, "btnLoad");
+            Assert.Equal(DialogResult.None, form.DialogResult);
+
+            view.FocusedColumn = view.Columns["colKc_Remote_66"];
+            Click(form, "btnLoad");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(1.242m, form.kc);
+        }
+    }
+}
