@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -12,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using TorraRel.communication;
 using TorraRel.db;
 using TorraRel.form;
+using TorraRel.uc.main;
 using TorraRel.utils;
 using Xunit;
 
@@ -67,26 +67,6 @@ namespace TorraRel.Tests
             return DBManager.ExecuteScalar("SELECT KEY || '/' || IS_SELECTED FROM DB_AESKEYS WHERE ID_KEY = " + id_key, TestApp.DataConn);
         }
 
-        /// <summary>
-        /// A water meter's radio frame (shared/DEVICE.md 2.4): 12345 litres, AES-128-CBC encrypted
-        /// with key, IV from the header and the access number.
-        /// </summary>
-        private static byte[] EncryptedWaterFrame(byte[] key)
-        {
-            byte acc = 7;
-            byte[] head = { 0x44, 0xB4, 0x09, 0x78, 0x56, 0x34, 0x12, 0x15, 0x07, 0x7A, acc, 0x00 };
-            byte[] plain = { 0x2F, 0x2F, 0x0C, 0x13, 0x45, 0x23, 0x01, 0x00, 0x04, 0x6D, 0x00, 0x00, 0x01, 0x01, 0x2F, 0x2F };
-            byte[] iv = head.Skip(1).Take(8).Concat(Enumerable.Repeat(acc, 8)).ToArray();
-            using (Aes aes = Aes.Create())
-            {
-                aes.Mode = CipherMode.CBC;
-                aes.Padding = PaddingMode.None;
-                byte[] body = new byte[] { 0x10, 0x05 }.Concat(aes.CreateEncryptor(key, iv).TransformFinalBlock(plain, 0, plain.Length)).ToArray();
-                byte[] frame = head.Concat(body).ToArray();
-                return new[] { (byte)frame.Length }.Concat(frame).ToArray();
-            }
-        }
-
         [Fact]
         public void TwoGlobalKeysAreSavedAndOneSelected()
         {
@@ -135,12 +115,13 @@ namespace TorraRel.Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             TestApp.Start();
             long node = NewModule(1, "12345678");
-            byte[] key = Enumerable.Range(1, 16).Select(b => (byte)b).ToArray();
-            ReadManager.Instance.receivedDatagram("12345678", 1, EncryptedWaterFrame(key));
+            // The radio tests' encrypted water frame: 12345 litres, sealed with their key.
+            byte[] cipher = RadioTests.AesCbc(Hex.Bytes("2F2F" + RadioTests.WaterRecord + "2F2F"), Hex.Bytes("B4097856341215070101010101010101"));
+            ReadManager.Instance.receivedDatagram("12345678", 1, Hex.Bytes("1E" + RadioTests.WaterHeader + "00" + "1005" + Hex.Of(cipher)));
             Assert.Equal("1", DBManager.GetReadListByNode(node, false).Rows[0]["ISCRYPT"].ToString());
 
             string file = Path.Combine(MyConstant.AppPath, "keys.txt");
-            File.WriteAllLines(file, new[] { "12345678;" + ByteUtils.ByteToHexWithoutSpace(key), "99999999;" + ByteUtils.ByteToHexWithoutSpace(key) });
+            File.WriteAllLines(file, new[] { "12345678;" + RadioTests.Key, "99999999;" + RadioTests.Key });
             ManageAESKey form = Shown(new ManageAESKey());
             Assert.True(form.ImportKeys(file, out string line_with_error));
             Assert.Equal("", line_with_error);
@@ -268,6 +249,38 @@ namespace TorraRel.Tests
             Click(form, "btnLoad");
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal(1.242m, form.kc);
+        }
+
+        [Fact]
+        public void AnIrDAReadOfAnAllocatorShowsItsReport()
+        {
+            TestApp.Start();
+            Form host = Shown(new Form());
+            ConnectUC panel = new ConnectUC(null);
+            host.Controls.Add(panel);
+            using (PtyPair pty = new PtyPair(115200))
+            {
+                IrDAManager ir = new IrDAManager(new ListBoxLog(new ListBox()), panel) { PortNameIR = pty.ProgramEnd };
+                ir.prepareCRC();
+                Assert.True(ir.OpenPortIR());
+                ir.ReadFromIrDA();
+                pty.Receive(4);
+                // Identity of allocator 87654321 (v2.9), then its two data frames, polled as the connection panel does.
+                foreach (string frame in new[] { "21" + "21436587" + "5308" + "78563412" + "0000", IrDATests.DataFrame("28", 190), IrDATests.DataFrame("29", 208) })
+                {
+                    pty.Send(IrDATests.Frame(frame));
+                    for (int i = 0; i < 10; i++, Thread.Sleep(30))
+                        if (ir.comPortIR.BytesToRead > 0)
+                            ir.parseReceivedDataIR();
+                }
+                ir.ClosePortIR();
+            }
+            Application.DoEvents();
+
+            ShowIrDAMoreInfo report = Application.OpenForms.OfType<ShowIrDAMoreInfo>().Single();
+            Assert.Contains("87654321", Find<TextEdit>(report, "txtInfo").Text);
+            report.Close();
+            host.Close();
         }
     }
 }

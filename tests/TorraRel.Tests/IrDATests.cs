@@ -41,7 +41,7 @@ namespace TorraRel.Tests
         }
 
         /// <summary>Length byte, payload, CRC-16 (polynomial 3D65, start 0, inverted) high byte first.</summary>
-        static byte[] Frame(string payload)
+        internal static byte[] Frame(string payload)
         {
             byte[] f = new[] { (byte)(payload.Length / 2) }.Concat(Hex.Bytes(payload)).ToArray();
             ushort crc = 0;
@@ -74,7 +74,7 @@ namespace TorraRel.Tests
             return Hex.Of(BitConverter.GetBytes(ir.calcConfigId(0x12345678, 0x87654321, rev, 0x08)));
         }
 
-        static string DataFrame(string cmd, int total) => cmd + SerialLE + "5308" + string.Concat(Enumerable.Range(0, total - 10).Select(i => (i % 256).ToString("X2")));
+        internal static string DataFrame(string cmd, int total) => cmd + SerialLE + "5308" + string.Concat(Enumerable.Range(0, total - 10).Select(i => (i % 256).ToString("X2")));
 
         [Fact]
         public void ReadGivesTheIdentityItsDataRequestAndStoresBothDataFrames()

@@ -64,10 +64,10 @@ namespace TorraRel.Tests
     /// </summary>
     public class RadioTests : IDisposable
     {
-        const string Key = "00112233445566778899AABBCCDDEEFF";
+        internal const string Key = "00112233445566778899AABBCCDDEEFF";
         // Worked example A of DEVICE.md: IWM-TX3 12345678, 12345 litres, 2024-03-15 10:30, plain.
-        const string WaterHeader = "44B4097856341215077A01";
-        const string WaterRecord = "0C1345230100046D1E2A0F33";
+        internal const string WaterHeader = "44B4097856341215077A01";
+        internal const string WaterRecord = "0C1345230100046D1E2A0F33";
         static readonly string PlainWater = "1A" + WaterHeader + "0000" + "00" + WaterRecord;
 
         readonly PtyPair pty;
@@ -102,7 +102,7 @@ namespace TorraRel.Tests
 
         static DataRow Buffered(string serial, int type) => DBManager.getDatagramInBuffer(serial, type).Rows.Cast<DataRow>().SingleOrDefault();
 
-        static byte[] AesCbc(byte[] plain, byte[] iv)
+        internal static byte[] AesCbc(byte[] plain, byte[] iv)
         {
             using (Aes aes = Aes.Create())
             {

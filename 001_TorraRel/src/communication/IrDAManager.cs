@@ -407,6 +407,10 @@ namespace TorraRel.communication
                                             ReadManager.Instance.receivedIRDADatagram(sn, IRData1, false);
                                             ReadManager.Instance.receivedIRDADatagram(sn, IRData2, true);
                                         }
+                                        // The report of the pair (form 114), shown on the UI thread.
+                                        byte[] data1 = IRData1, data2 = IRData2;
+                                        if (connUC.IsHandleCreated)
+                                            connUC.BeginInvoke(new MethodInvoker(() => new form.ShowIrDAMoreInfo(PrintIRDAMoreInfo(data1, data2, -1)).Show()));
                                     }
                                     else
                                     { }
