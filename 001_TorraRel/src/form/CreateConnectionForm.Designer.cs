@@ -57,6 +57,7 @@ namespace TorraRel.form
             this.txtUsername.Name = "txtUsername";
             this.txtUsername.StyleController = this.layoutControl1;
             this.txtPassword.Name = "txtPassword";
+            this.txtPassword.Properties.PasswordChar = '*';
             this.txtPassword.StyleController = this.layoutControl1;
             // 
             // btnSave
