@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using TorraRel.communication;
 using TorraRel.db;
 using TorraRel.form;
+using TorraRel.uc.config;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using Xunit;
@@ -23,22 +24,14 @@ namespace TorraRel.Tests
     /// </summary>
     public class DialogTests
     {
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static void Type(Control form, string name, string text)
         {
-            Find<TextEdit>(form, name).Text = text;
+            UI.Get<TextEdit>(form, name).Text = text;
         }
 
-        /// <summary>
-        /// Clicks a DevExpress button of a shown form (it hosts a Windows Forms button).
-        /// </summary>
         private static void Click(Control form, string name)
         {
-            ((Button)Find<SimpleButton>(form, name).Controls[0]).PerformClick();
+            UI.Click(UI.Get<SimpleButton>(form, name));
         }
 
         private static T Shown<T>(T form) where T : Form
@@ -72,12 +65,12 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             ManageAESKey form = Shown(new ManageAESKey());
-            Assert.True(Find<RadioButton>(form, "rbIndividualKey").Checked);
+            Assert.True(UI.Get<RadioButton>(form, "rbIndividualKey").Checked);
 
             Type(form, "txtKey1", "00112233445566778899AABBCCDDEEFF");
             Type(form, "txtKey2", "FFEEDDCCBBAA99887766554433221100");
-            Find<RadioButton>(form, "rbGlobalKey").Checked = true;
-            Find<RadioGroup>(form, "rgSelectedKey").SelectedIndex = 1;
+            UI.Get<RadioButton>(form, "rbGlobalKey").Checked = true;
+            UI.Get<RadioGroup>(form, "rgSelectedKey").SelectedIndex = 1;
             Click(form, "btnSave");
 
             Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -88,9 +81,9 @@ namespace TorraRel.Tests
 
             // Opened again, the form shows what was saved.
             ManageAESKey again = Shown(new ManageAESKey());
-            Assert.True(Find<RadioButton>(again, "rbGlobalKey").Checked);
-            Assert.Equal(1, Find<RadioGroup>(again, "rgSelectedKey").SelectedIndex);
-            Assert.Equal("FFEEDDCCBBAA99887766554433221100", Find<TextEdit>(again, "txtKey2").Text);
+            Assert.True(UI.Get<RadioButton>(again, "rbGlobalKey").Checked);
+            Assert.Equal(1, UI.Get<RadioGroup>(again, "rgSelectedKey").SelectedIndex);
+            Assert.Equal("FFEEDDCCBBAA99887766554433221100", UI.Get<TextEdit>(again, "txtKey2").Text);
             again.Close();
         }
 
@@ -101,7 +94,7 @@ namespace TorraRel.Tests
             DBManager.UpdateKey("00112233445566778899AABBCCDDEEFF", 3, true);
             ManageAESKey form = Shown(new ManageAESKey());
             Type(form, "txtOldTX1Key", "0102030405060708090A0B0C0D0E0F10");
-            Find<RadioButton>(form, "rbIndividualKey").Checked = true;
+            UI.Get<RadioButton>(form, "rbIndividualKey").Checked = true;
             Click(form, "btnSave");
 
             Assert.Equal("00112233445566778899AABBCCDDEEFF/0", Key(3));
@@ -153,18 +146,21 @@ namespace TorraRel.Tests
             TestApp.Start();
             long node = NewModule(1, "12345678");
             SelfReadForm form = Shown(new SelfReadForm(DBManager.isSerialInList("12345678", 1), "12345678", 1));
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Click(form, "btnSave");
+                Type(form, "txtSelfRead", "123");
+                Click(form, "btnSave");
+                Enter(form, "123", "12345679", "123");
+                Click(form, "btnCheckCode");
+                Enter(form, "123", "12345678", "124");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "InsertSelfRead_DataError", "InsertSelfRead_DataCheckNotInsert", "InsertSelfRead_DataCheckError", "InsertSelfRead_DataCheckError" }.Select(UI.Text), dialogs.Messages);
+            }
+            Assert.Equal("0", DBManager.ExecuteScalar("SELECT COUNT(*) FROM BF_BUFFER", TestApp.DataConn));
 
-            Assert.Equal("InsertSelfRead_DataError", form.CheckData());
-            Type(form, "txtSelfRead", "123");
-            Assert.Equal("InsertSelfRead_DataCheckNotInsert", form.CheckData());
-            Enter(form, "123", "12345679", "123");
-            Assert.Equal("InsertSelfRead_DataCheckError", form.CheckData());
-            Enter(form, "123", "12345678", "124");
-            Assert.Equal("InsertSelfRead_DataCheckError", form.CheckData());
             Enter(form, "123", "12345678", "123");
-            Assert.Null(form.CheckData());
             Click(form, "btnSave");
-
             SelfReadForm second = Shown(new SelfReadForm(DBManager.isSerialInList("12345678", 1), "12345678", 1));
             Enter(second, "150", "12345678", "150");
             Click(second, "btnSave");
@@ -177,7 +173,7 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             ManageHeatCostAllocColumn form = Shown(new ManageHeatCostAllocColumn());
-            CheckedListBox boxes = Find<CheckedListBox>(form, "clbColumns");
+            CheckedListBox boxes = UI.Get<CheckedListBox>(form, "clbColumns");
             Assert.Equal(new[] { 0 }, boxes.CheckedIndices.Cast<int>());
             boxes.SetItemChecked(0, false);
             boxes.SetItemChecked(2, true);
@@ -201,7 +197,7 @@ namespace TorraRel.Tests
             Assert.Equal("Home", DBManager.GetConnections().Single().name);
 
             CreateConnectionForm rename = Shown(new CreateConnectionForm(DBManager.GetConnections()[0]));
-            Assert.Equal("https://srv", Find<TextEdit>(rename, "txtServer").Text);
+            Assert.Equal("https://srv", UI.Get<TextEdit>(rename, "txtServer").Text);
             Type(rename, "txtName", "Office");
             Click(rename, "btnSave");
 
@@ -210,25 +206,50 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void ARadiatorIsPickedFromTheKcListAndAKqComputed()
+        public void ARadiatorFromTheKcListAndAComputedKqAreSavedOnceUnderAName()
         {
             TestApp.Start();
-            // As the HCA panel opens them for an allocator on the radiator (HydroClima RFM).
-            KCListForm list = Shown(new KCListForm(false));
-            GridView view = (GridView)Find<GridControl>(list, "gcKCList").MainView;
-            Assert.False(view.Columns["colKc_Remote_66"].Visible);
-            view.FocusedRowHandle = 4;
-            view.FocusedColumn = view.Columns["colKc_V2_75"];
-            Click(list, "btnLoad");
-            Assert.Equal(DialogResult.OK, list.DialogResult);
-            Assert.Equal(1.030m, list.kc);
+            ConfigUC_HeatCostAllocator panel = new ConfigUC_HeatCostAllocator();
+            Form host = Shown(new Form { Width = 1200, Height = 900 });
+            host.Controls.Add(panel);
+            Application.DoEvents();
 
-            KQCalcForm calc = Shown(new KQCalcForm());
-            Find<SpinEdit>(calc, "nuPower").Value = 1500;
-            Find<SpinEdit>(calc, "nuPowerRif").Value = 1200;
-            Click(calc, "btnSave");
-            Assert.Equal(DialogResult.OK, calc.DialogResult);
-            Assert.Equal(1.25, calc.factor);
+            using (Dialogs dialogs = new Dialogs())
+            {
+                // An allocator on the radiator (HydroClima RFM): radiator 5, its KC V2 75%.
+                dialogs.On<KCListForm>(list =>
+                {
+                    GridView view = (GridView)UI.Get<GridControl>(list, "gcKCList").MainView;
+                    Assert.False(view.Columns["colKc_Remote_66"].Visible);
+                    view.FocusedRowHandle = 4;
+                    view.FocusedColumn = view.Columns["colKc_V2_75"];
+                    Click(list, "btnLoad");
+                });
+                Click(panel, "btnOpenKCList");
+                Assert.Equal(1.030m, UI.Get<SpinEdit>(panel, "nuKC").Value);
+
+                dialogs.On<KQCalcForm>(calc =>
+                {
+                    UI.Get<SpinEdit>(calc, "nuPower").Value = 1500;
+                    UI.Get<SpinEdit>(calc, "nuPowerRif").Value = 1200;
+                    Click(calc, "btnSave");
+                });
+                Click(panel, "btnComputeKQ");
+                Assert.Equal(1.25m, UI.Get<SpinEdit>(panel, "nuKQ").Value);
+
+                dialogs.On<SelectTextForm>(name => { Type(name, "txtElement", "R5"); Click(name, "btnOk"); });
+                Click(panel, "btnSaveKC_KQ");
+                DataRow saved = DBManager.GetKCKQList().Rows.Cast<DataRow>().Single();
+                Assert.StartsWith("R5_KC=", saved["NAME"].ToString());
+                Assert.Equal(new[] { "1.03", "1.25" }, new[] { saved["KC"], saved["KQ"] }.Select(v => Convert.ToDecimal(v).ToString(CultureInfo.InvariantCulture)));
+
+                // The same name again is refused.
+                dialogs.On<SelectTextForm>(name => { Type(name, "txtElement", "R5"); Click(name, "btnOk"); });
+                Click(panel, "btnSaveKC_KQ");
+                Assert.Equal(new[] { UI.Text("KCKQList_DuplicateName") }, dialogs.Messages);
+                Assert.Single(DBManager.GetKCKQList().Rows);
+            }
+            host.Close();
         }
 
         [Fact]
@@ -236,7 +257,7 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             KCListForm form = Shown(new KCListForm(true));
-            GridView view = (GridView)Find<GridControl>(form, "gcKCList").MainView;
+            GridView view = (GridView)UI.Get<GridControl>(form, "gcKCList").MainView;
             Assert.False(view.Columns["colKc_V1_66"].Visible);
             Assert.Equal("Resource Heater Type1", view.GetRowCellValue(0, "NAME"));
 
@@ -278,7 +299,7 @@ namespace TorraRel.Tests
             Application.DoEvents();
 
             ShowIrDAMoreInfo report = Application.OpenForms.OfType<ShowIrDAMoreInfo>().Single();
-            Assert.Contains("87654321", Find<TextEdit>(report, "txtInfo").Text);
+            Assert.Contains("87654321", UI.Get<TextEdit>(report, "txtInfo").Text);
             report.Close();
             host.Close();
         }

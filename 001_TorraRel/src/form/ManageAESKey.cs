@@ -52,7 +52,7 @@ namespace TorraRel.form
         /// Writes every key; only in global mode does the chosen one get IS_SELECTED, so individual
         /// mode leaves no key selected.
         /// </summary>
-        internal bool SaveKeys()
+        private bool SaveKeys()
         {
             bool res = true;
             for (int i = 0; i < txtKeys.Length; i++)

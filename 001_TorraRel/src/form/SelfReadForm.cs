@@ -31,7 +31,7 @@ namespace TorraRel.form
         /// <summary>
         /// Name of the message that refuses the entered data, null when they can be stored.
         /// </summary>
-        internal string CheckData()
+        private string CheckData()
         {
             if (txtSelfRead.Text.Trim() == "")
                 return LangManager.GetNameOf(() => Properties.Resources.InsertSelfRead_DataError);
