@@ -12,6 +12,7 @@ using TorraRel.communication;
 using TorraRel.db;
 using TorraRel.form;
 using TorraRel.uc.config;
+using TorraRel.uc.grid;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using Xunit;
@@ -169,7 +170,7 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void TheChosenHcaColumnsAreSaved()
+        public void TheChosenHcaColumnsAreTheOnesTheReadingGridShows()
         {
             TestApp.Start();
             ManageHeatCostAllocColumn form = Shown(new ManageHeatCostAllocColumn());
@@ -182,6 +183,12 @@ namespace TorraRel.Tests
 
             Assert.True(form.result);
             Assert.Equal(new[] { "colSTO", "colDateDOP" }, DBManager.GetSelectedHeatCostAllocatorColumns().AsEnumerable().Select(r => r["LABEL"].ToString()));
+
+            // The HCA reading grid shows those reading columns when it loads a list.
+            ReadHeatCostAllocatorUC grid = new ReadHeatCostAllocatorUC(false);
+            grid.changeNode(NewModule(3, "87654321"), false);
+            string[] readingColumns = DBManager.GetHeatCostAllocatorColumns().AsEnumerable().Select(r => r["LABEL"].ToString()).ToArray();
+            Assert.Equal(new[] { "colSTO", "colDateDOP" }, readingColumns.Where(c => grid.vwReadList.Columns[c].Visible));
         }
 
         [Fact]
