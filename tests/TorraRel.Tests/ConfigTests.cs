@@ -82,6 +82,9 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             Session.comIsOpen = false;
+            // As at the program's start: no programming or IrDA job under way (earlier tests leave them set).
+            ConfigManager.processedACK = ConfigManager.waitACK = ConfigManager.resetAllarmeAperturaHCA = false;
+            ConfigManager.sendFTMBlockPwd = ConfigManager.sendFTMUnblockPwd = false;
             var mainForm = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
             tree = (TreeUC)FormatterServices.GetUninitializedObject(typeof(TreeUC));
             GC.SuppressFinalize(mainForm);

@@ -122,7 +122,7 @@ namespace TorraRel.Tests
 
             ConfigManager.resetAllarmeAperturaHCA = ConfigManager.processedACK = true;
             Tick(page, "timerProg_Tick");
-            ConfigManager.resetAllarmeAperturaHCA = false;
+            Assert.False(ConfigManager.resetAllarmeAperturaHCA);
             Assert.Equal(UI.Text("langProgOK"), status.EditValue);
 
             ConfigManager.waitACK = true;

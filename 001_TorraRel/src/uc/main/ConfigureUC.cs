@@ -247,11 +247,14 @@ namespace TorraRel.uc.main
             mainForm.updateRibbonMessage(LangManager.TranslatedMessage(name) + more, color);
         }
 
-        /// <summary>The acknowledgement is taken; a password is sent once, a key kept once (a TXH gets none).</summary>
+        /// <summary>
+        /// The acknowledgement is taken; a password or an alarm reset is sent once, a key kept once (a TXH gets
+        /// none).
+        /// </summary>
         private void endProg()
         {
             ConfigManager.processedACK = ConfigManager.waitACK = Session.tx1_1_tx2_2_Ack = false;
-            ConfigManager.sendFTMBlockPwd = ConfigManager.sendFTMUnblockPwd = false;
+            ConfigManager.sendFTMBlockPwd = ConfigManager.sendFTMUnblockPwd = ConfigManager.resetAllarmeAperturaHCA = false;
             ConfigManager.lastAESKeyUsed = null;
         }
 
