@@ -87,8 +87,11 @@ namespace Device
                     hca.Set("word", "0");
                     Ack(link, head);
                 }
-                else if (f[1] == 0x2C && Configure(hca, f))
-                    Ack(link, head);
+                else if (f[1] == 0x2C)
+                {
+                    if (Configure(hca, f))
+                        Ack(link, head);
+                }
                 else
                     Program.Say("   FAIL: not a request this head answers (no reply)");
             }

@@ -44,6 +44,8 @@ namespace Device
                     return Telegram(m, acc, 0xB0, (byte)m.Hex("version", 0x53), 0x08, HcaRecords(m, when), 0x25);
                 case "amb":
                     return Telegram(m, acc, 0xB4, 0x10, 0x1B, AmbRecords(m, when), 0x05);
+                case "tx1":
+                    return Tx1(m, acc);
                 default:
                     throw new ArgumentException("unknown radio meter kind " + m.Kind);
             }
@@ -57,7 +59,6 @@ namespace Device
         /// </summary>
         static byte[] Telegram(Meter m, byte acc, byte family, byte version, byte medium, byte[] records, byte cryptMode)
         {
-            byte[] head = new byte[] { 0x44, family, 0x09 }.Concat(m.Id).Concat(new byte[] { version, medium, 0x7A, acc, (byte)m.Hex("status", 0) }).ToArray();
             byte[] key = m.Bytes("key");
             byte[] body;
             if (key == null)
@@ -75,8 +76,34 @@ namespace Device
                     body = new byte[] { (byte)(plain.Count / 16 << 4), cryptMode }.Concat(aes.CreateEncryptor(key, iv).TransformFinalBlock(plain.ToArray(), 0, plain.Count)).ToArray();
                 }
             }
-            byte[] frame = head.Concat(body).ToArray();
+            return Framed(m, acc, family, version, medium, body);
+        }
+
+        /// <summary>[L] 44 | B4/B0 09 | ID | version | medium | 7A | access no. | status, followed by body.</summary>
+        static byte[] Framed(Meter m, byte acc, byte family, byte version, byte medium, byte[] body)
+        {
+            byte[] frame = new byte[] { 0x44, family, 0x09 }.Concat(m.Id).Concat(new byte[] { version, medium, 0x7A, acc, (byte)m.Hex("status", 0) }).Concat(body).ToArray();
             return new[] { (byte)frame.Length }.Concat(frame).ToArray();
+        }
+
+        /// <summary>
+        /// Legacy TX1 (version 05): config word 00 00, then 0C 13 and the volume. With key= (the old TX1 key) byte 14 is
+        /// 05 and those six bytes are XORed with the AES-128 encryption of sixteen access-number bytes, the cipher
+        /// communication/Encryption.cs undoes.
+        /// </summary>
+        static byte[] Tx1(Meter m, byte acc)
+        {
+            byte[] records = new byte[] { 0x0C, 0x13 }.Concat(Wire.Bcd(m.Num("litres", 0), 4)).ToArray();
+            byte[] key = m.Bytes("key");
+            if (key != null)
+                using (Aes aes = Aes.Create())
+                {
+                    aes.Mode = CipherMode.ECB;
+                    aes.Padding = PaddingMode.None;
+                    byte[] stream = aes.CreateEncryptor(key, new byte[16]).TransformFinalBlock(Enumerable.Repeat(acc, 16).ToArray(), 0, 16);
+                    records = records.Select((b, i) => (byte)(b ^ stream[i])).ToArray();
+                }
+            return Framed(m, acc, 0xB4, 0x05, 0x07, new byte[] { 0x00, (byte)(key == null ? 0x00 : 0x05) }.Concat(records).ToArray());
         }
 
         /// <summary>0C vif | 8-digit BCD value | 04 6D | type F date (water: VIF 13 litres; heat: VIF 06 kWh).</summary>
@@ -244,6 +271,7 @@ namespace Device
             {
                 int end = keyAt > 0 ? keyAt : length - 1;
                 Program.Say("   module " + m.Serial + " medium " + f[9].ToString("X2") + " configuration: " + Wire.ToHex(f.Skip(10).Take(end - 10).ToArray()) + " | " + Wire.ToHex(f.Skip(keyAt > 0 ? keyAt + 16 : end).ToArray()));
+                Program.Say("   " + Describe(Family(m), f.Skip(10).Take(end - 10).ToArray()));
                 if (keyAt > 0)
                 {
                     byte[] key = f.Skip(keyAt).Take(16).ToArray();
@@ -261,6 +289,19 @@ namespace Device
             m.Done = true;
             Thread.Sleep(100);
             link.Send(ModuleFrame(m, 14, (byte)(Family(m) == "water" ? 0x00 : 0xFF)), "ACK " + m.Serial);
+        }
+
+        /// <summary>The configuration as communication/ConfigManager.cs lays it out: water 0-3 value (BCD), 4 medium, 5-11
+        /// clock (BCD day, weekday, month, year, hour, minute, second), 12-19 conf0-conf5; others 0-8 conf0-conf5 and the
+        /// last field, 9-15 clock.</summary>
+        static string Describe(string family, byte[] c)
+        {
+            int clock = family == "water" ? 5 : 9;
+            string text = family == "water" ? "value " + Wire.ToHex(c.Take(4).Reverse().ToArray()).Replace(" ", "") + ", medium " + c[4].ToString("X2") + ", conf " + Wire.ToHex(c.Skip(12).ToArray())
+                : "conf " + Wire.ToHex(c.Take(9).ToArray());
+            if (c.Length >= clock + 7)
+                text += string.Format(", clock {0:X2}/{1:X2}/20{2:X2} {3:X2}:{4:X2}:{5:X2}", c[clock], c[clock + 2], c[clock + 3], c[clock + 4], c[clock + 5], c[clock + 6]);
+            return text;
         }
 
         /// <summary>FTM lock/unlock (generation 21, 19 bytes): bytes 10..18 are the password frame. It is taken when the
