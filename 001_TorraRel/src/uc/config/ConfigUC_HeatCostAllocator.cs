@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using TorraRel.db;
-using TorraRel.device.impl;
-using TorraRel.param;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using System;
@@ -37,7 +35,6 @@ namespace TorraRel.uc.config
         private bool resetallarmi = false;
         private int devsel;
 
-        private System.ComponentModel.IContainer components = null;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
         private RadioGroup rgDeviceType_Splitter;
