@@ -55,6 +55,7 @@ namespace TorraRel.utils
         {
             try
             {
+                if (seriale.IsOpen) { seriale.Close(); }
                 SerialPort porta = new SerialPort(portName, 9600, Parity.None, 8, StopBits.One);
                 porta.WriteTimeout = 500;
                 porta.Open();
