@@ -115,13 +115,6 @@ namespace TorraRel {
             treeUC.readUC.forceReloadNode(hideread);
         }
 
-        private void timerUpdateRead_Tick(object sender, EventArgs e) {
-            if (ribCtrl.SelectedPage == ribPgRead && ReadManager.Instance.isToUpdate()) {
-                treeUC.ReloadTreeInReading();
-                treeUC.readUC.reloadData(treeUC.idSelectedNode, hideread);
-            }
-        }
-
         private void btnMoveModule_ItemClick(object sender, ItemClickEventArgs e) {
             barMoveModule();
         }

@@ -396,7 +396,7 @@ namespace TorraRel
             // The readings page shows the readings that came in since its last look.
             timerUpdateRead = new System.Windows.Forms.Timer();
             timerUpdateRead.Interval = 1000;
-            timerUpdateRead.Tick += new EventHandler(timerUpdateRead_Tick);
+            timerUpdateRead.Tick += (sender, e) => updateDataOnReading();
             timerUpdateRead.Enabled = true;
 
             // The splash is closed before LoadLanguage and the skin change so the splash does not

@@ -56,6 +56,8 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             MainForm main = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            // The window itself, without MainForm's start (settings, licence, login).
+            typeof(RibbonForm).GetConstructor(Type.EmptyTypes).Invoke(main, null);
             GC.SuppressFinalize(main);
             RibbonControl ribbon = new RibbonControl();
             RibbonPage read = new RibbonPage();
@@ -66,8 +68,12 @@ namespace TorraRel.Tests
             main.treeUC = new TreeUC(null);
             main.treeUC.changeActiveType(2);
 
+            typeof(MainForm).GetField("barCheckHideReaded", Member).SetValue(main, new BarCheckItem());
+            IntPtr handle = main.Handle;
+
             ReadManager.Instance.receivedDatagram("99999999", 1, Hex.Bytes("1A44B4099999999915077A010000000C1345230100046D1E2A0F33"));
-            Tick(main, "timerUpdateRead_Tick");
+            main.updateDataOnReading();
+            Application.DoEvents();
 
             DataTable outOfList = (DataTable)UI.Get<DevExpress.XtraGrid.GridControl>(main.treeUC.readUC, "gcReadOut").DataSource;
             Assert.Equal(new object[] { "99999999" }, outOfList.Rows.Cast<DataRow>().Select(r => r["SERIAL"]));
