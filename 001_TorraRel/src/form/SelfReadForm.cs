@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using TorraRel.db;
 
@@ -48,10 +47,10 @@ namespace TorraRel.form
         private bool SaveSelfRead()
         {
             string self_read = txtSelfRead.Text.Trim();
-            DataTable tbl = DBManager.getDatagramInBuffer(txtSerial.Text, deviceType);
-            if (tbl != null && tbl.Rows.Count > 0)
+            long id_buffer = DBManager.isDatagramInBuffer(txtSerial.Text, deviceType);
+            if (id_buffer != -1)
             {
-                return DBManager.UpdateSelfRead(long.Parse(tbl.Rows[0]["ID_BUFFER"].ToString()), self_read);
+                return DBManager.UpdateSelfRead(id_buffer, self_read);
             }
             return DBManager.InsertSelfRead(txtSerial.Text, deviceType, idModule, self_read);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
@@ -325,9 +324,9 @@ namespace TorraRel.utils
             string datagram = string.Join("|", campi);
 
             long id_module = DBManager.isSerialInList(serial, 1);
-            DataTable tbl = DBManager.getDatagramInBuffer(serial, 1);
-            if (tbl != null && tbl.Rows.Count > 0 && long.Parse(tbl.Rows[0]["ID_BUFFER"].ToString()) != -1)
-                DBManager.UpdateDatagramInBufferString(datagram, long.Parse(tbl.Rows[0]["ID_BUFFER"].ToString()), id_module, 0);
+            long id_buffer = DBManager.isDatagramInBuffer(serial, 1);
+            if (id_buffer != -1)
+                DBManager.UpdateDatagramInBufferString(datagram, id_buffer, id_module, 0);
             else
                 DBManager.addDatagramToBufferStringa(serial, 1, datagram, id_module, 0);
             ReadManager.forceUpdate = true;
