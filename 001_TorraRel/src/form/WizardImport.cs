@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -116,7 +117,7 @@ namespace TorraRel.form
             }
 
             // Item 0 is "no column", so an item's index is the 1-based column the import reads.
-            foreach (ComboBoxEdit cb in new[] { cbID, cbModulo, cbContatore, cbSurname, cbName, cbAddress, cbNumber, cbCity, cbCAP, cbNote, cbKey })
+            foreach (ComboBoxEdit cb in cbColumns.Concat(new[] { cbKey }))
             {
                 cb.Properties.Items.Clear();
                 cb.Properties.Items.Add("");

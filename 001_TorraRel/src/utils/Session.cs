@@ -23,11 +23,10 @@ namespace TorraRel.utils
         public static string readIRDASerial = "";
 
         /// <summary>
-        /// Device and category (1 water, 2 heat, 3 HCA, 4 ambient sensor, 5 other; 0 unknown) of
-        /// the generation byte a wrong device answered with, set by ObtainDeviceFromGeneration.
+        /// Device of the generation byte a wrong device answered with, set by
+        /// ObtainDeviceFromGeneration.
         /// </summary>
         public static string wrongDeviceName = "";
-        public static short wrongDeviceCat = 0;
 
         /// <summary>
         /// Names the device a generation byte (byte 8 of a radio frame) belongs to, by the same
@@ -37,22 +36,22 @@ namespace TorraRel.utils
         {
             switch (generation)
             {
-                case 0x05: wrongDeviceName = "RFM-TX1"; wrongDeviceCat = 1; break;
-                case 0x13: wrongDeviceName = "RFM-TX1.1 / RFM-TX2.1"; wrongDeviceCat = 1; break;
+                case 0x05: wrongDeviceName = "RFM-TX1"; break;
+                case 0x13: wrongDeviceName = "RFM-TX1.1 / RFM-TX2.1"; break;
                 case 0x15:
-                case 0x17: wrongDeviceName = "IWM-TX3"; wrongDeviceCat = 1; break;
-                case 0x18: wrongDeviceName = "TX5"; wrongDeviceCat = 1; break;
+                case 0x17: wrongDeviceName = "IWM-TX3"; break;
+                case 0x18: wrongDeviceName = "TX5"; break;
                 case 0x12:
-                case 0x14: wrongDeviceName = "RFM-TXE1.1"; wrongDeviceCat = 5; break;
-                case 0x0B: wrongDeviceName = "RFM-TXH HydroCal / HydroSplit M3"; wrongDeviceCat = 2; break;
-                case 0x11: wrongDeviceName = "RFM-TXH HydroSonis M3"; wrongDeviceCat = 2; break;
+                case 0x14: wrongDeviceName = "RFM-TXE1.1"; break;
+                case 0x0B: wrongDeviceName = "RFM-TXH HydroCal / HydroSplit M3"; break;
+                case 0x11: wrongDeviceName = "RFM-TXH HydroSonis M3"; break;
                 case 0x06:
                 case 0x07:
-                case 0x08: wrongDeviceName = "TXH"; wrongDeviceCat = 2; break;
+                case 0x08: wrongDeviceName = "TXH"; break;
                 case 0x53:
-                case 0x54: wrongDeviceName = "HydroClima RFM"; wrongDeviceCat = 3; break;
-                case 0x10: wrongDeviceName = "RFM-AMB"; wrongDeviceCat = 4; break;
-                default: wrongDeviceName = generation.ToString("X2"); wrongDeviceCat = 0; break;
+                case 0x54: wrongDeviceName = "HydroClima RFM"; break;
+                case 0x10: wrongDeviceName = "RFM-AMB"; break;
+                default: wrongDeviceName = generation.ToString("X2"); break;
             }
         }
 

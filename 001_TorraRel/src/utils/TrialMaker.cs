@@ -3,6 +3,7 @@ using System.IO;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Security.Cryptography;
 using System.Text;
+using TorraRel.communication;
 using TorraRel.form;
 
 namespace TorraRel.utils
@@ -46,7 +47,7 @@ namespace TorraRel.utils
                 using (SHA1 sha = SHA1.Create())
                 {
                     byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(Environment.MachineName + "|" + Environment.ProcessorCount));
-                    return new SoapHexBinary(hash).ToString().Substring(0, 20);
+                    return ByteUtils.ByteToHexWithoutSpace(hash).Substring(0, 20);
                 }
             }
         }
@@ -120,6 +121,11 @@ namespace TorraRel.utils
             int runs;
             if (!ReadState(out start, out runs))
                 return 0;
+            return DaysLeft(start);
+        }
+
+        private int DaysLeft(DateTime start)
+        {
             return Math.Max(0, trialDays - (DateTime.Now.Date - start).Days);
         }
 
@@ -127,7 +133,7 @@ namespace TorraRel.utils
         {
             DateTime start;
             int runs;
-            return !ReadState(out start, out runs) || runs > trialRuns || DaysToEnd() == 0;
+            return !ReadState(out start, out runs) || runs > trialRuns || DaysLeft(start) == 0;
         }
 
         /// <summary>

@@ -65,7 +65,6 @@ namespace TorraRel.uc.backStage
             new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Check for a new version at start"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Do not check")});
             this.rgCheckUpdate.TabIndex = 0;
-            this.rgCheckUpdate.EditValueChanged += new System.EventHandler(this.rgCheckUpdate_EditValueChanged);
             // 
             // layoutControlGroup1
             // 

@@ -19,6 +19,8 @@ namespace TorraRel.uc.backStage
             InitializeComponent();
             lblVersion.Text = "vr " + (MyConstant.isCybenia ? Resources.VersionCybenia : MyConstant.isJalvizaServ ? Resources.VersionJalvizaServizi : Resources.Version);
             rgCheckUpdate.EditValue = int.Parse(DBManager.GetAutoUpdate());
+            // Wired after the stored value is shown, so only the user's choice is saved.
+            rgCheckUpdate.EditValueChanged += rgCheckUpdate_EditValueChanged;
             LoadLanguage();
         }
 

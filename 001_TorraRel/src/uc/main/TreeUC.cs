@@ -194,7 +194,10 @@ namespace TorraRel.uc.main
             {
                 father.Expanded = true;
             }
+            // changeNode runs once, here, whether or not the focus moves.
+            loadingTree = true;
             treeList.FocusedNode = node;
+            loadingTree = false;
             changeNode();
         }
 
