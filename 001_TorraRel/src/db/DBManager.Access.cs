@@ -407,17 +407,7 @@ namespace TorraRel.db
 
         public static bool InsertNewModule(string id_device, string module, string counter, string address, string number, string surname, string name, string city, string postal_code, string note, string progressivo, string servizio, string codstacco, string ubicazione, string eui, long id_node, out long id_module)
         {
-            Dictionary<string, string> val_list = new Dictionary<string, string>();
-            val_list.Add("ID_DEVICE", id_device);
-            val_list.Add("MODULE", module);
-            val_list.Add("COUNTER", counter);
-            val_list.Add("ADDRESS", address);
-            val_list.Add("NUMBER", number);
-            val_list.Add("SURNAME", surname);
-            val_list.Add("NAME", name);
-            val_list.Add("CITY", city);
-            val_list.Add("POSTAL_CODE", postal_code);
-            val_list.Add("NOTE", note);
+            Dictionary<string, string> val_list = ModuleFields(id_device, module, counter, address, number, surname, name, city, postal_code, note);
             val_list.Add("PROGRESSIVO", progressivo);
             val_list.Add("SERVIZIO", servizio);
             val_list.Add("CODSTACCO", codstacco);
@@ -425,6 +415,18 @@ namespace TorraRel.db
             val_list.Add("EUI", eui);
             val_list.Add("ID_NODE", "" + id_node);
             return Insert(TABLE_TR_MODULELIST, val_list, out id_module, db_data_conn);
+        }
+
+        /// <summary>
+        /// The module columns the list and the New / Update Module form edit.
+        /// </summary>
+        private static Dictionary<string, string> ModuleFields(string id_device, string module, string counter, string address, string number, string surname, string name, string city, string postal_code, string note)
+        {
+            return new Dictionary<string, string>
+            {
+                { "ID_DEVICE", id_device }, { "MODULE", module }, { "COUNTER", counter }, { "ADDRESS", address }, { "NUMBER", number },
+                { "SURNAME", surname }, { "NAME", name }, { "CITY", city }, { "POSTAL_CODE", postal_code }, { "NOTE", note }
+            };
         }
 
         /// <summary>
