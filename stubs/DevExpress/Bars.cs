@@ -21,8 +21,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -95,7 +93,7 @@ namespace DevExpress.XtraBars
         public Image Glyph { get => glyph; set { glyph = value; Sync(); } }
 
         public void PerformClick() => OnClick();
-        protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+        protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs());
 
         /// <summary>The control that shows this item through a link; it follows the item until it is disposed.</summary>
         internal Control CreateView(BarItemLink link, bool large)
@@ -160,7 +158,7 @@ namespace DevExpress.XtraBars
         public bool Checked
         {
             get => isChecked;
-            set { if (isChecked == value) return; isChecked = value; Sync(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this)); }
+            set { if (isChecked == value) return; isChecked = value; Sync(); CheckedChanged?.Invoke(this, new ItemClickEventArgs()); }
         }
 
         protected override Control NewView(bool large)

@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         protected void RaiseEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
         protected bool RaiseEditValueChanging(object oldValue, object newValue)
         {
-            var e = new ChangingEventArgs(oldValue, newValue);
+            var e = new ChangingEventArgs(oldValue);
             EditValueChanging?.Invoke(this, e);
             return !e.Cancel;
         }
@@ -477,8 +477,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class RadioGroupItem
@@ -512,9 +511,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
+        public ChangingEventArgs(object oldValue) { OldValue = oldValue; }
         public object OldValue { get; }
-        public object NewValue { get; set; }
     }
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);

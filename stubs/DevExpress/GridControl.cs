@@ -64,17 +64,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
     }
 
-    public class ColumnView : BaseView { }
-
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -195,8 +186,6 @@ namespace DevExpress.XtraGrid.Menu
 
         public GridViewColumnMenu(GridView view, GridColumn column)
         {
-            View = view;
-            Column = column;
             DataGridView grid = view.GridControl.Grid;
             Add("Sort Ascending", () => grid.Sort(column.Col, ListSortDirection.Ascending));
             Add("Sort Descending", () => grid.Sort(column.Col, ListSortDirection.Descending));
@@ -217,8 +206,6 @@ namespace DevExpress.XtraGrid.Menu
             Add("Show All Columns", () => { foreach (GridColumn c in view.Columns) c.Visible = true; });
         }
 
-        public GridView View { get; }
-        public GridColumn Column { get; }
         public ToolStripItemCollection Items => strip.Items;
 
         void Add(string text, Action action) => Items.Add(text, null, (s, e) => action());

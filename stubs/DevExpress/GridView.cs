@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView
+    public class GridView : BaseView
     {
         GridControl gridControl;
         DataGridView grid;   // the grid control's DataGridView once attached
@@ -29,13 +29,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Columns = new GridColumnCollection(this);
             OptionsView = new GridOptionsView(this);
-            OptionsSelection = new GridOptionsSelection(this);
         }
 
         public GridColumnCollection Columns { get; }
         public List<GridColumn> VisibleColumns => new List<GridColumn>(Columns.Shown);
         public GridOptionsView OptionsView { get; }
-        public GridOptionsSelection OptionsSelection { get; }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -132,7 +130,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (grid == null) return;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            grid.MultiSelect = OptionsSelection.MultiSelect;
         }
 
         /// <summary>Copies the other view's columns and options, and its event handlers too when copyEvents is set.</summary>
@@ -146,7 +143,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             });
             OptionsView.ColumnAutoWidth = v.OptionsView.ColumnAutoWidth;
             OptionsView.ShowGroupPanel = v.OptionsView.ShowGroupPanel;
-            OptionsSelection.MultiSelect = v.OptionsSelection.MultiSelect;
             if (copyEvents)
             {
                 FocusedRowChanged += v.FocusedRowChanged;
@@ -169,8 +165,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetRowCellValue(int rowHandle, string fieldName) => GetDataRow(rowHandle)?[fieldName];
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) => GetDataRow(rowHandle)[fieldName] = value;
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
 
         /// <summary>The stand-in grid shows no auto-filter row, so no handle is one.</summary>
         public bool IsFilterRow(int rowHandle) => false;
@@ -197,7 +191,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int prev = focusedRow;
             focusedRow = FocusedRowHandle;
-            if (prev != focusedRow) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focusedRow));
+            if (prev != focusedRow) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
 
         public int TopRowIndex
@@ -210,7 +204,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             => grid == null ? new int[0] : grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
 
         public void SelectRow(int rowHandle) { if (IsDataRow(rowHandle)) grid.Rows[rowHandle].Selected = true; }
-        public void ClearSelection() => grid?.ClearSelection();
 
         public bool IsCellSelected(int rowHandle, GridColumn column)
             => IsDataRow(rowHandle) && column?.Owner == Columns && grid.Rows[rowHandle].Cells[column.Col.Index].Selected;
@@ -299,15 +292,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; view.ApplyOptions(); } }
         public bool ShowGroupPanel { get; set; } = true;   // the stand-in has no group panel
-    }
-
-    public class GridOptionsSelection
-    {
-        readonly GridView view;
-        bool multiSelect;
-        internal GridOptionsSelection(GridView view) { this.view = view; }
-
-        public bool MultiSelect { get => multiSelect; set { multiSelect = value; view.ApplyOptions(); } }
     }
 
     public class RowCellStyleEventArgs : EventArgs

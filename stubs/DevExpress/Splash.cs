@@ -20,14 +20,10 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreenManager
     {
-        readonly Form parentForm;
-        readonly Type splashFormType;
         Form form;
 
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut)
         {
-            this.parentForm = parentForm;
-            this.splashFormType = splashFormType;
         }
 
         public int ClosingDelay { get; set; }

@@ -51,7 +51,7 @@ namespace DevExpress.XtraTreeList
         {
             TreeListNode old = focused;
             focused = tree.SelectedNode?.Tag as TreeListNode;
-            if (old != focused) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focused));
+            if (old != focused) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs());
         }
 
         /// <summary>Builds the nodes anew from the data source; the focus stays on the node with the same key, else goes to the first node.</summary>
@@ -73,7 +73,7 @@ namespace DevExpress.XtraTreeList
                 var nodes = new List<TreeListNode>();
                 for (int i = 0; i < view.Count; i++)
                 {
-                    var node = new TreeListNode(i, view[i].Row);
+                    var node = new TreeListNode(view[i].Row);
                     nodes.Add(node);
                     if (KeyFieldName != null) byKey[Str(node[KeyFieldName])] = node;
                 }
@@ -114,13 +114,8 @@ namespace DevExpress.XtraTreeList
 
         DataView View => DataSource as DataView ?? (DataSource as DataTable)?.DefaultView;
 
-        /// <summary>The data record (DataRowView) of the node's row.</summary>
-        public object GetDataRecordByNode(TreeListNode node) => View?.Cast<DataRowView>().FirstOrDefault(r => r.Row == node?.Row);
-
         public void ExpandAll() => tree.ExpandAll();
         public void CollapseAll() => tree.CollapseAll();
-        public void BeginUpdate() => tree.BeginUpdate();
-        public void EndUpdate() => tree.EndUpdate();
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -128,13 +123,6 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
-        {
-            OldNode = oldNode;
-            Node = node;
-        }
-        public TreeListNode OldNode { get; }
-        public TreeListNode Node { get; }
     }
 
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -159,8 +147,6 @@ namespace DevExpress.XtraTreeList.Columns
         readonly TreeList tree;
         internal TreeListColumnCollection(TreeList tree) { this.tree = tree; }
 
-        public TreeListColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
-
         public void AddRange(TreeListColumn[] columns) { foreach (TreeListColumn c in columns) Add(c); }
 
         protected override void InsertItem(int index, TreeListColumn item)
@@ -178,19 +164,15 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         internal readonly TreeNode TreeNode = new TreeNode();
 
-        internal TreeListNode(int id, DataRow row)
+        internal TreeListNode(DataRow row)
         {
-            Id = id;
             Row = row;
             TreeNode.Tag = this;
         }
 
-        /// <summary>The index of the node's record in the data source.</summary>
-        public int Id { get; }
         internal DataRow Row { get; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; } = new TreeListNodes();
-        public bool HasChildren => Nodes.Count > 0;
 
         public bool Expanded
         {
@@ -205,7 +187,7 @@ namespace DevExpress.XtraTreeList.Nodes
     /// <summary>The auto-filter row of a tree list; the stand-in's tree shows none.</summary>
     public class TreeListAutoFilterNode : TreeListNode
     {
-        internal TreeListAutoFilterNode() : base(-1, null) { }
+        internal TreeListAutoFilterNode() : base(null) { }
     }
 
     public class TreeListNodes : List<TreeListNode> { }
