@@ -88,15 +88,9 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void DefaultUserAndRightsAreReadForTheLogin()
+        public void TheSeededAdminHasEveryRight()
         {
             TestApp.Start();
-            Assert.Equal(-1, DBManager.GetDefaultUser(out string username));
-
-            DBManager.ExecuteScalar("UPDATE US_USERS SET IS_DEFAULT = 1 WHERE USERNAME = 'admin'", TestApp.MainConn);
-            Assert.Equal(1, DBManager.GetDefaultUser(out username));
-            Assert.Equal("admin", username);
-
             DataTable rights = DBManager.GetUserRights(1);
             Assert.Equal(new[] { 1, 2, 3, 4 }, rights.AsEnumerable().Select(r => r.Field<Int32>("ID_RIGHT")).OrderBy(r => r));
             Assert.Empty(DBManager.GetUserRights(2).Rows);

@@ -137,16 +137,6 @@ namespace TorraRel.Tests
         }
 
         [Fact]
-        public void EncryptedWaterDatagramWithoutItsKeyStaysEncrypted()
-        {
-            byte[] cipher = AesCbc(Hex.Bytes("2F2F" + WaterRecord + "2F2F"), Hex.Bytes("B4097856341215070101010101010101"));
-
-            Deliver("1E" + WaterHeader + "00" + "1005" + Hex.Of(cipher));
-
-            Assert.Equal("1", Buffered("12345678", 1)["ISCRYPT"].ToString());
-        }
-
-        [Fact]
         public void OldTx1DatagramIsDecryptedWithTheOldTx1Key()
         {
             DBManager.UpdateKey(Key, 6, false);

@@ -159,6 +159,7 @@ namespace TorraRel.Tests
             GridControl gc = ListGrid(water);
 
             Assert.Equal(DialogResult.OK, Export(11, water, gc, (GridView)gc.MainView, OutFile("list.txt"), ";").DialogResult);
+            Assert.StartsWith("|000000000000", File.ReadAllText(OutFile("list.txt")));
             Assert.Equal(DialogResult.OK, Export(13, water, gc, (GridView)gc.MainView, OutFile("list.csv"), ";").DialogResult);
             Assert.Equal(DialogResult.OK, Export(14, 0, gc, null, OutFile("list.xml"), "", "ckWithKey").DialogResult);
 
