@@ -24,10 +24,6 @@ namespace TorraRel.Tests
             return (T)owner.Controls.Find(name, true).Single();
         }
 
-        private static void Click(Control button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
-        }
 
         private static string Fill(CreateUserForm form, string username, string pwd1, string pwd2, params int[] rights)
         {
@@ -224,7 +220,7 @@ namespace TorraRel.Tests
 
             CleanBufferForm form = new CleanBufferForm();
             Find<RadioGroup>(form, "rgOption").SelectedIndex = option - 1;
-            Click(Find<SimpleButton>(form, "btnClean"));
+            UI.Click(Find<SimpleButton>(form, "btnClean"));
 
             Assert.Equal(outOfListLeft.ToString(), DBManager.ExecuteScalar("SELECT COUNT(*) FROM BF_BUFFER WHERE ID_MODULE = -1", TestApp.DataConn));
             Assert.Equal(option == 1 ? "3" : "1", DBManager.ExecuteScalar("SELECT COUNT(*) FROM BF_BUFFER WHERE ID_MODULE <> -1", TestApp.DataConn));

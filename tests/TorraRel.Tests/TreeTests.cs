@@ -85,7 +85,6 @@ namespace TorraRel.Tests
 
         private static DataTable Nodes() => DBManager.GetDataTable("SELECT ID_NODE, LABEL, ID_FATHER, ORDER_NUM, ID_NODETYPE FROM TR_NODES ORDER BY ID_NODE", TestApp.DataConn);
 
-        private static string Message(string name) => LangManager.TranslatedMessage(name);
 
         private long AddNode(Action job, string label)
         {
@@ -126,7 +125,7 @@ namespace TorraRel.Tests
 
             List<string> messages = DialogQueue.Run(tree.barBtnAddSubNode, DialogQueue.Fill("btnSave", "txtName", "Under a list"), DialogQueue.Press(DialogResult.OK));
 
-            Assert.Equal(new[] { Message("TreeUC_AddNodeToInvalidNode") }, messages);
+            Assert.Equal(new[] { UI.Text("TreeUC_AddNodeToInvalidNode") }, messages);
             Assert.Equal(new object[] { folder, sub }, Nodes().Rows.Cast<DataRow>().Select(r => r["ID_FATHER"]).Skip(1));
             Assert.Equal(3, Nodes().Rows.Count);
             Assert.Equal(list, tree.idSelectedNode);
@@ -153,7 +152,7 @@ namespace TorraRel.Tests
             Focus(folder);
 
             List<string> messages = DialogQueue.Run(tree.barBtnDeleteNode, DialogQueue.Press(DialogResult.No));
-            Assert.Equal(new[] { Message("TreeUC_DeleteNode") }, messages);
+            Assert.Equal(new[] { UI.Text("TreeUC_DeleteNode") }, messages);
             Assert.Equal(2, Nodes().Rows.Count);
 
             DialogQueue.Run(tree.barBtnDeleteNode, DialogQueue.Press(DialogResult.Yes));
@@ -208,7 +207,7 @@ namespace TorraRel.Tests
             List<string> messages = DialogQueue.Run(tree.barBtnMoveNode,
                 DialogQueue.Select(a), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(sub), DialogQueue.Press(DialogResult.OK), DialogQueue.Press(DialogResult.Cancel));
 
-            Assert.Equal(new[] { Message("SelectNodeForm_ErrorSameNode"), Message("SelectNodeForm_ErrorInvalidNode") }, messages);
+            Assert.Equal(new[] { UI.Text("SelectNodeForm_ErrorSameNode"), UI.Text("SelectNodeForm_ErrorInvalidNode") }, messages);
             Assert.Equal(0L, Nodes().Select("ID_NODE = " + a)[0]["ID_FATHER"]);
         }
 
@@ -240,7 +239,7 @@ namespace TorraRel.Tests
                 DialogQueue.Fill("btnSave", "txtModulo", "12345678"), DialogQueue.Press(DialogResult.OK),
                 DialogQueue.Fill("btnCancel"));
 
-            Assert.Equal(new[] { Message("CreateModuleForm_EmptySerial"), Message("CreateModuleForm_ExistingSerial") }, messages);
+            Assert.Equal(new[] { UI.Text("CreateModuleForm_EmptySerial"), UI.Text("CreateModuleForm_ExistingSerial") }, messages);
             Assert.Equal("1", DBManager.ExecuteScalar("SELECT COUNT(*) FROM TR_MODULELIST", TestApp.DataConn));
         }
 
@@ -251,7 +250,7 @@ namespace TorraRel.Tests
 
             List<string> messages = DialogQueue.Run(() => tree.barBtnNewModule(false), DialogQueue.Press(DialogResult.OK));
 
-            Assert.Equal(new[] { Message("TreeUC_NewModuleError") }, messages);
+            Assert.Equal(new[] { UI.Text("TreeUC_NewModuleError") }, messages);
         }
 
         [Fact]
@@ -285,7 +284,7 @@ namespace TorraRel.Tests
             DBManager.addDatagramInReadList("01", "", module, "01/01/2024 0:00:00", "");
 
             List<string> messages = DialogQueue.Run(tree.barBtnDeleteModule, DialogQueue.Press(DialogResult.No));
-            Assert.Equal(new[] { Message("TreeUC_DeleteModuleInfo") }, messages);
+            Assert.Equal(new[] { UI.Text("TreeUC_DeleteModuleInfo") }, messages);
             Assert.Equal(1, DBManager.GetDevicesListByNode(list).Rows.Count);
 
             DialogQueue.Run(tree.barBtnDeleteModule, DialogQueue.Press(DialogResult.Yes));
@@ -306,7 +305,7 @@ namespace TorraRel.Tests
             List<string> messages = DialogQueue.Run(tree.barBtnMoveModule,
                 DialogQueue.Select(folder), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(water1), DialogQueue.Press(DialogResult.OK), DialogQueue.Select(water2));
 
-            Assert.Equal(new[] { Message("SelectNodeForm_ErrorInvalidNode"), Message("SelectNodeForm_ErrorSameNode") }, messages);
+            Assert.Equal(new[] { UI.Text("SelectNodeForm_ErrorInvalidNode"), UI.Text("SelectNodeForm_ErrorSameNode") }, messages);
             Assert.Equal(water2.ToString(), DBManager.ExecuteScalar("SELECT ID_NODE FROM TR_MODULELIST WHERE ID_MODULE = ?", TestApp.DataConn, module));
             Assert.Null(tree.listUC.getFocusDataRow());
         }

@@ -24,15 +24,6 @@ namespace TorraRel.Tests
             return Path.Combine(MyConstant.AppPath, name);
         }
 
-        private static T Get<T>(Control owner, string name) where T : Control
-        {
-            return (T)owner.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control owner, string name)
-        {
-            ((Button)Get<SimpleButton>(owner, name).Controls[0]).PerformClick();
-        }
 
         /// <summary>
         /// Runs action, answering each message box the program shows meanwhile; gives their texts.
@@ -73,9 +64,9 @@ namespace TorraRel.Tests
         {
             WizardImport wizard = new WizardImport(importType, idNodeType, idNode);
             wizard.Show();
-            Get<TextEdit>(wizard, "edFilename").Text = file;
-            Get<TextEdit>(wizard, "edSeparatore").Text = separatore;
-            Click(wizard, "btnNext");
+            UI.Get<TextEdit>(wizard, "edFilename").Text = file;
+            UI.Get<TextEdit>(wizard, "edSeparatore").Text = separatore;
+            DialogQueue.Click(wizard, "btnNext");
             return wizard;
         }
 
@@ -87,10 +78,10 @@ namespace TorraRel.Tests
             WizardImport wizard = ImportStep1(importType, 1, idNode, file, ";");
             for (int i = 0; i < fieldAndColumn.Length; i += 2)
             {
-                ComboBoxEdit cb = Get<ComboBoxEdit>(wizard, fieldAndColumn[i]);
+                ComboBoxEdit cb = UI.Get<ComboBoxEdit>(wizard, fieldAndColumn[i]);
                 cb.SelectedIndex = cb.Properties.Items.IndexOf(fieldAndColumn[i + 1]);
             }
-            Click(wizard, "btnNext");
+            DialogQueue.Click(wizard, "btnNext");
             return wizard;
         }
 
@@ -98,11 +89,11 @@ namespace TorraRel.Tests
         {
             WizardExport wizard = new WizardExport(exportType, 1, idNode, gc, view);
             wizard.Show();
-            Get<TextEdit>(wizard, "edFilename").Text = file;
-            Get<TextEdit>(wizard, "edSeparatore").Text = separatore;
+            UI.Get<TextEdit>(wizard, "edFilename").Text = file;
+            UI.Get<TextEdit>(wizard, "edSeparatore").Text = separatore;
             foreach (string check in checks)
-                Get<CheckEdit>(wizard, check).Checked = true;
-            Click(wizard, "btnNext");
+                UI.Get<CheckEdit>(wizard, check).Checked = true;
+            DialogQueue.Click(wizard, "btnNext");
             return wizard;
         }
 
@@ -207,10 +198,10 @@ namespace TorraRel.Tests
 
             WizardExport wizard = Export(15, water, gc, (GridView)gc.MainView, OutFile("reads.csv"), ";");
             Export2StepUC step2 = wizard.Controls.OfType<Export2StepUC>().Single();
-            ((GridView)Get<GridControl>(step2, "gcToExport").MainView).Columns["CITY"].Visible = false;
-            Get<TextEdit>(step2, "edNewConfigName").Text = "A";
-            Assert.Equal(new[] { "Export2 Step Ok Save Config" }, Answering(() => Click(step2, "btnSaveConfig")));
-            Click(step2, "btnNext");
+            ((GridView)UI.Get<GridControl>(step2, "gcToExport").MainView).Columns["CITY"].Visible = false;
+            UI.Get<TextEdit>(step2, "edNewConfigName").Text = "A";
+            Assert.Equal(new[] { "Export2 Step Ok Save Config" }, Answering(() => DialogQueue.Click(step2, "btnSaveConfig")));
+            DialogQueue.Click(step2, "btnNext");
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             string[] csv = File.ReadAllLines(OutFile("reads.csv"));
             Assert.Contains("MODULE", csv[0].Split(';'));
@@ -219,10 +210,10 @@ namespace TorraRel.Tests
 
             wizard = Export(16, water, gc, (GridView)gc.MainView, OutFile("reads.xml"), "");
             step2 = wizard.Controls.OfType<Export2StepUC>().Single();
-            ComboBoxEdit cbConfigName = Get<ComboBoxEdit>(step2, "cbConfigName");
+            ComboBoxEdit cbConfigName = UI.Get<ComboBoxEdit>(step2, "cbConfigName");
             cbConfigName.SelectedIndex = cbConfigName.Properties.Items.IndexOf("A");
-            Assert.Equal(new[] { "Export2 Step Ok Load Config" }, Answering(() => Click(step2, "btnLoadConfig")));
-            Click(step2, "btnNext");
+            Assert.Equal(new[] { "Export2 Step Ok Load Config" }, Answering(() => DialogQueue.Click(step2, "btnLoadConfig")));
+            DialogQueue.Click(step2, "btnNext");
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             string xml = File.ReadAllText(OutFile("reads.xml"));
             Assert.Contains(">12345678<", xml);
@@ -266,9 +257,9 @@ namespace TorraRel.Tests
 
             WizardImport import = null;
             Assert.Equal(new[] { "Import1 Step Error Empty Separatore" }, Answering(() => import = ImportStep1(3, 1, water, csv, "")));
-            Get<TextEdit>(import, "edSeparatore").Text = ";";
-            Click(import, "btnNext");
-            Assert.Equal(new[] { "Import2 Step Error Serial Column" }, Answering(() => Click(import, "btnNext")));
+            UI.Get<TextEdit>(import, "edSeparatore").Text = ";";
+            DialogQueue.Click(import, "btnNext");
+            Assert.Equal(new[] { "Import2 Step Error Serial Column" }, Answering(() => DialogQueue.Click(import, "btnNext")));
             Assert.True(import.Visible);
             Assert.Equal(new[] { "Import1 Step Error Empty File" }, Answering(() => ImportStep1(3, 1, water, "", ";")));
             Assert.Equal(new[] { "Export1 Step Error Empty Separatore" }, Answering(() => Export(12, water, null, null, OutFile("k.txt"), "")));
@@ -282,15 +273,15 @@ namespace TorraRel.Tests
             SelectTextForm form = new SelectTextForm(212, "", DevExpress.XtraEditors.Mask.MaskType.None);
             form.SetDefaultValue("");
             form.Show();
-            Get<TextEdit>(form, "txtElement").Text = "SiteB";
-            Click(form, "btnOk");
+            UI.Get<TextEdit>(form, "txtElement").Text = "SiteB";
+            DialogQueue.Click(form, "btnOk");
             Assert.Equal("SiteB", form.inserted_value);
             Assert.True(DBManager.CreateNewDataDB(form.inserted_value));
 
             form = new SelectTextForm("", "Name", "", DevExpress.XtraEditors.Mask.MaskType.None);
             form.Show();
-            Get<TextEdit>(form, "txtElement").Text = "typed";
-            Click(form, "btnCancel");
+            UI.Get<TextEdit>(form, "txtElement").Text = "typed";
+            DialogQueue.Click(form, "btnCancel");
             Assert.Null(form.inserted_value);
         }
     }
