@@ -151,9 +151,11 @@ namespace TorraRel.Tests
                     {
                         byte[] head;
                         try { head = pty.Receive(3); } catch (TimeoutException) { continue; }
-                        pty.Receive(head[2] + 1);
+                        byte[] data = pty.Receive(head[2] + 1);
                         lock (heard) heard.Add(head[1]);
                         byte[] value = values.TryGetValue(head[1], out string v) ? Hex.Bytes(v) : new byte[0];
+                        if (head[1] == 0x0D)  // a key chunk comes after the key's id
+                            value = new[] { data[0] }.Concat(value).ToArray();
                         byte[] f = new byte[] { 2, (byte)(head[1] | 0x80), (byte)(value.Length + 1), 0 }.Concat(value).Concat(new byte[1]).ToArray();
                         f[f.Length - 1] = (byte)f.Skip(1).Take(f.Length - 2).Sum(b => b);
                         pty.Send(f);
@@ -176,7 +178,8 @@ namespace TorraRel.Tests
             {
                 UI.Get<ComboBoxEdit>(main.connectUC, "cbPortIR").EditValue = pty.ProgramEnd;
                 // Serial 12345678, firmware that takes encryption but is no combo meter.
-                List<byte> heard = Hydrodigit(pty, new Dictionary<byte, string> { { 0x03, Hex.Of(System.Text.Encoding.ASCII.GetBytes("12345678")) }, { 0x04, "00003029" } });
+                Dictionary<byte, string> values = new Dictionary<byte, string> { { 0x03, Hex.Of(System.Text.Encoding.ASCII.GetBytes("12345678")) }, { 0x04, "00003029" } };
+                List<byte> heard = Hydrodigit(pty, values);
 
                 UI.Click(UI.Get<SimpleButton>(page, "btnConfigura"));
                 Assert.True(Until(() => !main.connectUC.hydrodigitMethods.getseriale().IsOpen));
@@ -188,6 +191,20 @@ namespace TorraRel.Tests
                 UI.Click(UI.Get<SimpleButton>(page, "btnJoin"));
                 Assert.True(Until(() => !main.connectUC.hydrodigitMethods.getseriale().IsOpen));
                 lock (heard) Assert.Equal(0x17, heard.Last());
+
+                // Two LoRa reads of a combo meter in a row show and keep its own AppEUI (each key chunk 01020304).
+                values[0x04] = "0000002A";
+                values[0x0B] = "03";
+                values[0x0D] = "01020304";
+                UI.Get<RadioGroup>(page, "rgHidridigitType").SelectedIndex = 1;
+                UI.Get<RadioGroup>(page, "rgComboType").SelectedIndex = 1;
+                for (int read = 0; read < 2; read++)
+                {
+                    UI.Click(UI.Get<SimpleButton>(page, "btnLeggi"));
+                    Assert.True(Until(() => !main.connectUC.hydrodigitMethods.getseriale().IsOpen));
+                }
+                Assert.Equal("0403020104030201", UI.Get<TextEdit>(page, "txtAppEui").Text);
+                Assert.Contains("0403020104030201", DBManager.GetModuleConfig(-1, "12345678").Rows[0]["CONFIG_DATAGRAM"].ToString());
             }
         }
     }

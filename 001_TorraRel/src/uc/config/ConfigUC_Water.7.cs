@@ -665,6 +665,7 @@ namespace TorraRel.uc.config
                                 this.txtAppKey.Text = this.appkey;
                             })
                             );
+                        this.appeui = "";
                         appeuitoget = 1;
                         c.hydrodigitMethods.getAppEui(appeuitoget);
                     }
