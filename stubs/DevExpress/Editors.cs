@@ -483,10 +483,11 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItem
     {
         bool enabled = true;
+        string description;
         internal event Action Changed;
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
-        public string Description { get; set; }
+        public string Description { get => description; set { description = value; Changed?.Invoke(); } }
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(); } }
     }
 

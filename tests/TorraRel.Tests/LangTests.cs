@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -63,7 +66,24 @@ namespace TorraRel.Tests
             Assert.Equal("Inside", panel.Controls.Find("lblInside", true)[0].Text);
             Assert.Equal("Panel", panel.Text);
             Assert.Equal("Designer", panel.lblKept.Text);
+            Assert.Equal(new[] { "Uno", "Two" }, Buttons(panel.rgType));
+
+            // A language without these texts shows the first texts again, as a start in it does.
+            Assert.True(DBManager.ImportLanguage("deutsch", new List<Tuple<short, string, string>>()));
+            Assert.True(DBManager.SetDefaultLanguage(Convert.ToInt64(DBManager.GetLanguages().Rows[1]["ID_LANG"])));
+            LangManager.LoadLanguageUC(panel, 900);
+            Assert.Equal(new[] { "Leggi", "Designer", "" }, new[] { panel.barBtnRead.Caption, panel.Controls.Find("lblInside", true)[0].Text, panel.Text });
+            Assert.Equal(new[] { "Uno", "Due" }, Buttons(panel.rgType));
+
+            Assert.True(DBManager.SetDefaultLanguage(1));
+            LangManager.LoadLanguageUC(panel, 900);
+            Assert.Equal(new[] { "Read", "Inside", "Panel" }, new[] { panel.barBtnRead.Caption, panel.Controls.Find("lblInside", true)[0].Text, panel.Text });
+            Assert.Equal(new[] { "Uno", "Two" }, Buttons(panel.rgType));
         }
+
+        /// <summary>The texts a radio group shows on its buttons.</summary>
+        private static string[] Buttons(RadioGroup group) =>
+            group.Controls[0].Controls.OfType<RadioButton>().Select(b => b.Text).ToArray();
 
         [Fact]
         public void FilesUseTheStoredEncoding()
