@@ -97,6 +97,8 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
                 if (insert != null) box.SelectedText = insert;
             };
+            // A RegEx mask keeps the focus while a non-empty text the user changed does not match the whole mask.
+            box.Validating += (s, e) => e.Cancel = Properties.Mask.MaskType == MaskType.RegEx && box.Text.Length > 0 && !DoValidate();
         }
 
         protected override Size DefaultSize => new Size(100, 20);

@@ -68,6 +68,17 @@ namespace TorraRel.Tests
             ManageAESKey form = Shown(new ManageAESKey());
             Assert.True(UI.Get<RadioButton>(form, "rbIndividualKey").Checked);
 
+            // A partly typed key keeps the focus, so Salva cannot take it; emptied, it lets the focus go.
+            TextEdit key1 = UI.Get<TextEdit>(form, "txtKey1");
+            Control save = UI.Get<SimpleButton>(form, "btnSave").Controls[0];
+            key1.Focus();
+            key1.Controls[0].Text = "ABC12";
+            save.Focus();
+            Assert.True(key1.ContainsFocus);
+            key1.Controls[0].Text = "";
+            save.Focus();
+            Assert.True(save.Focused);
+
             Type(form, "txtKey1", "00112233445566778899AABBCCDDEEFF");
             Type(form, "txtKey2", "FFEEDDCCBBAA99887766554433221100");
             UI.Get<RadioButton>(form, "rbGlobalKey").Checked = true;
