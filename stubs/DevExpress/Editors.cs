@@ -104,7 +104,8 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(100, 20);
         protected override void ApplyProperties() { box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767; box.ReadOnly = Properties.ReadOnly; box.PasswordChar = Properties.PasswordChar; }
         public override object EditValue { get => box.Text; set => Text = value?.ToString() ?? ""; }
-        public override string Text { get => box?.Text ?? ""; set { setting = true; box.Text = value; setting = false; } }
+        /// <summary>A text set in code goes through a RegEx mask as typed text does (its literals inserted); one that cannot fit is kept as given.</summary>
+        public override string Text { get => box?.Text ?? ""; set { setting = true; box.Text = Properties.Mask.Format(value); setting = false; } }
         public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
         /// <summary>Checks a text the user changed (IsModified) against the mask; false when it does not fit.</summary>
         public bool DoValidate() => !IsModified || Properties.Mask.IsComplete(box.Text);
@@ -550,6 +551,19 @@ namespace DevExpress.XtraEditors.Mask
                 insert = atoms[pos] + c;
             string t = text.Insert(pos, insert);
             return t.Length <= atoms.Count && t.Select((ch, k) => Fits(atoms[k], ch)).All(ok => ok) ? insert : null;
+        }
+
+        internal string Format(string text)
+        {
+            if (MaskType != MaskType.RegEx || text == null) return text;
+            string typed = "";
+            foreach (char c in text)
+            {
+                string insert = Accept(typed, typed.Length, c);
+                if (insert == null) return text;
+                typed += insert;
+            }
+            return typed;
         }
 
         internal bool IsComplete(string text) =>

@@ -12,6 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using TorraRel.communication;
 using TorraRel.db;
+using TorraRel.form;
 using TorraRel.uc.main;
 using TorraRel.utils;
 using Xunit;
@@ -203,8 +204,22 @@ namespace TorraRel.Tests
                     UI.Click(UI.Get<SimpleButton>(page, "btnLeggi"));
                     Assert.True(Until(() => !main.connectUC.hydrodigitMethods.getseriale().IsOpen));
                 }
-                Assert.Equal("0403020104030201", UI.Get<TextEdit>(page, "txtAppEui").Text);
-                Assert.Contains("0403020104030201", DBManager.GetModuleConfig(-1, "12345678").Rows[0]["CONFIG_DATAGRAM"].ToString());
+                string[] keys = { "txtAppKey", "txtAppEui", "txtDevEui", "txtDevAdd", "txtAppSKey", "txtNwkSKey" };
+                string[] shown = keys.Select(k => UI.Get<TextEdit>(page, k).Text).ToArray();
+                Assert.Equal("04-03-02-01-04-03-02-01", shown[1]);
+                Assert.Equal(shown[1], shown[2]);
+                Assert.Contains(string.Concat(shown), DBManager.GetModuleConfig(-1, "12345678").Rows[0]["CONFIG_DATAGRAM"].ToString());
+
+                // The stored configuration loads its six keys back.
+                foreach (string k in keys) UI.Get<TextEdit>(page, k).Text = "";
+                DBManager.InsertTemplateConfig("T", "x", 1);
+                using (new Dialogs().On<ModuleConfigLoad>(f =>
+                {
+                    UI.Get<TextEdit>(f, "txtSerial").Text = "12345678";
+                    UI.Click(UI.Get<SimpleButton>(f, "btnLoad"));
+                }))
+                    page.barBtnLoadConfig();
+                Assert.Equal(shown, keys.Select(k => UI.Get<TextEdit>(page, k).Text));
             }
         }
     }

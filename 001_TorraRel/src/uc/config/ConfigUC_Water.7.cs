@@ -708,6 +708,11 @@ namespace TorraRel.uc.config
                     // all-zero DevEui is still saved, and the error is shown only afterwards.
                     if (deveuitoget == 2)
                     {
+                        this.Invoke(new Action(() =>
+                            {
+                                this.txtDevEui.Text = this.deveui;
+                            })
+                            );
                         this.saveconfigHidrodigit();
                         this.Invoke(new Action(() =>
                             {
