@@ -879,7 +879,14 @@ namespace TorraRel
             // Cancelling the save dialog leaves FileName empty, and nothing is copied.
             if (CaricaFile.FileName != "")
             {
-                File.Copy(MyConstant.AppPath + "\\Data" + barEditSelectImplant2.EditValue+".db", CaricaFile.FileName, true);
+                try
+                {
+                    File.Copy(MyConstant.AppPath + "\\Data" + barEditSelectImplant2.EditValue+".db", CaricaFile.FileName, true);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
 
