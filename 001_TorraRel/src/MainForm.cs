@@ -552,7 +552,9 @@ namespace TorraRel
                                 else
                                 {
                                     form.NewVersionForm nvf = new form.NewVersionForm(LangManager.TranslatedMessage(LangManager.GetNameOf(() => Properties.Resources.textMessageNewVersionAvailableTitle)), LangManager.TranslatedMessage(LangManager.GetNameOf(() => Properties.Resources.textMessageNewVersionAvailable)), result.LatestVersionUrl);
+                                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                                     nvf.ShowDialog();
+                                    showSplashScreen();
                                 }
                             }
                         }
