@@ -754,7 +754,7 @@ namespace TorraRel.communication
             string stringaAppoggio = wartosc.ToString() + " = ";
             double godzinyMinut = (double)wartosc / 12;
             uint godziny = (uint)godzinyMinut;
-            uint minuty = (uint)((godzinyMinut - (double)godziny) * 60);
+            uint minuty = (uint)Math.Round((godzinyMinut - (double)godziny) * 60);
             return stringaAppoggio + godziny + "h:" + minuty + "m";
         }
 
