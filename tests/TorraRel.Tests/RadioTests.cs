@@ -185,8 +185,9 @@ namespace TorraRel.Tests
         [Fact]
         public void FramesAreCutByTheirLengthByte()
         {
-            // A frame of 8 bytes or fewer is dropped; a frame in two chunks waits for its tail.
-            Deliver("05440000000000" + PlainWater.Substring(0, 20));
+            // A frame of 8 bytes or fewer is dropped, so is a 10-byte frame of the water header;
+            // a frame in two chunks waits for its tail.
+            Deliver("05440000000000" + "0944B409785634121507" + PlainWater.Substring(0, 20));
             Assert.Null(Buffered("12345678", 1));
 
             Deliver(PlainWater.Substring(20));

@@ -255,37 +255,37 @@ namespace TorraRel.communication {
                                     // alone.
                                     if ((datagram[3] & 0xff) == 0x09 && (datagram[2] & 0xff) == 0xB4)
                                     {
-                                        if ((datagram[9] & 0xff) == 0x0D && (datagram[8] & 0xff) == 0x0B && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // cal
+                                        if (datagram.Length > 10 && (datagram[9] & 0xff) == 0x0D && (datagram[8] & 0xff) == 0x0B && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // cal
                                         {
                                             parsedDeviceType = DeviceType.HYDROCAL;
                                             parsedDeviceCategory = 2;
                                         }
-                                        else if ((datagram[9] & 0xff) == 0x0D && (datagram[8] & 0xff) == 0x11 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // sonis
+                                        else if (datagram.Length > 10 && (datagram[9] & 0xff) == 0x0D && (datagram[8] & 0xff) == 0x11 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // sonis
                                         {
                                             parsedDeviceType = DeviceType.HYDROSONIS;
                                             parsedDeviceCategory = 2;
                                         }
-                                        else if ((datagram[8] & 0xff) == 0x13 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))
+                                        else if (datagram.Length > 10 && (datagram[8] & 0xff) == 0x13 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))
                                         {
                                             parsedDeviceType = DeviceType.TX2_1;
                                             parsedDeviceCategory = 1;
                                         }
-                                        else if (((datagram[8] & 0xff) == 0x15 || (datagram[8] & 0xff) == 0x17) && ((datagram[10] == 0x8C && datagram[13] == 0x7A) || ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))) //iwm
+                                        else if (datagram.Length > 10 && ((datagram[8] & 0xff) == 0x15 || (datagram[8] & 0xff) == 0x17) && ((datagram[10] == 0x8C && datagram[13] == 0x7A) || ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))) //iwm
                                         {
                                             parsedDeviceType = DeviceType.IWM_TX3_4;
                                             parsedDeviceCategory = 1;
                                         }
-                                        else if ((datagram[8] & 0xff) == 0x10 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78) && (datagram[9] & 0xff) == 0x1B) // ambient
+                                        else if (datagram.Length > 10 && (datagram[8] & 0xff) == 0x10 && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78) && (datagram[9] & 0xff) == 0x1B) // ambient
                                         {
                                             parsedDeviceType = DeviceType.RFM_AMB;
                                             parsedDeviceCategory = 4;
                                         }
-                                        else if (((datagram[8] & 0xff) == Lenght_FTMTX3 || (datagram[8] & 0xff) == 0x14) && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))
+                                        else if (datagram.Length > 10 && ((datagram[8] & 0xff) == Lenght_FTMTX3 || (datagram[8] & 0xff) == 0x14) && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78))
                                         {
                                             parsedDeviceType = DeviceType.TXE1_1OMS;
                                             parsedDeviceCategory = 5;
                                         }
-                                        else if (((datagram[8] & 0xff) == 0x08 || (datagram[8] & 0xff) == 0x07 || (datagram[8] & 0xff) == 0x06) && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // TXH
+                                        else if (datagram.Length > 10 && ((datagram[8] & 0xff) == 0x08 || (datagram[8] & 0xff) == 0x07 || (datagram[8] & 0xff) == 0x06) && ((datagram[10] & 0xff) == 0x7A || (datagram[10] & 0xff) == 0x78)) // TXH
                                         {
                                             parsedDeviceType = DeviceType.TXH;
                                             parsedDeviceCategory = 2;
