@@ -1781,7 +1781,7 @@ namespace TorraRel.communication
                                             else
                                                 mult = 1000;
                                         }
-                                        else if (valueFormat == 0x08)
+                                        else if (valueFormat == 0x0B)
                                         {
                                             checkMW = false;
                                             if (!val_neg)
