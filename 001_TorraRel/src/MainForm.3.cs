@@ -642,9 +642,9 @@ namespace TorraRel
             {
                 cbImplant.Items.Add(DBManager.data_dbs[i]);
                 // Database names are listed without the "Data" prefix and the ".db" extension, so
-                // the current file name is stripped the same way before comparing; for example
-                // DataSiteA.db becomes SiteA.
-                if (DBManager.data_dbs[i].Equals(DBManager.db_data_name.Replace(".db", "").Replace("Data",""))){
+                // each listed name gets them back before it is compared with the current file
+                // name; for example SiteA becomes DataSiteA.db.
+                if (DBManager.db_data_name.Equals(DBManager.db_data_name_pref + DBManager.data_dbs[i] + DBManager.db_data_name_suff)){
                     barEditSelectImplant2.EditValue = cbImplant.Items[i];
                 }
             }

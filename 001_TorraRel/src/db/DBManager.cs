@@ -125,10 +125,10 @@ namespace TorraRel.db
                 // separator followed by "Data" and it ends in ".db". This matches
                 // "DataDefault.db" as well as names created by CreateNewDataDB.
                 if (files[i].Contains(Path.DirectorySeparatorChar + "Data") && files[i].EndsWith(db_data_name_suff)) {
-                    // Replace removes every "Data" and ".db" in the file name, not just the
-                    // leading prefix and trailing suffix. For example, "DataMyData.db" is listed
-                    // as "My", and later lookups of "DataMy.db" will not find that file.
-                    name = Path.GetFileName(files[i]).Replace(db_data_name_pref, "").Replace(db_data_name_suff, "");
+                    // Only the leading prefix and trailing suffix are removed from the file name.
+                    // For example, "DataMyData.db" is listed as "MyData".
+                    string fname = Path.GetFileName(files[i]);
+                    name = fname.StartsWith(db_data_name_pref) ? fname.Substring(db_data_name_pref.Length, fname.Length - db_data_name_pref.Length - db_data_name_suff.Length) : fname.Replace(db_data_name_pref, "").Replace(db_data_name_suff, "");
                     // A file named exactly "Data.db" gives an empty name and is left out of the
                     // list.
                     if (!String.IsNullOrEmpty(name))
@@ -156,7 +156,7 @@ namespace TorraRel.db
                 File.Move(db_data, new_filepath);
                 // The list holds bare names, so "DataSite1.db" is stored as "Site1"; the prefix
                 // and suffix are stripped the same way SearchDataDB strips them.
-                data_dbs.Remove(db_data_name.Replace(db_data_name_pref, "").Replace(db_data_name_suff, ""));
+                data_dbs.Remove(db_data_name.Substring(db_data_name_pref.Length, db_data_name.Length - db_data_name_pref.Length - db_data_name_suff.Length));
                 db_data_name = db_data_name_pref + new_name + db_data_name_suff;
                 ComputeDataDBPath();
                 data_dbs.Add(new_name);
@@ -285,9 +285,9 @@ namespace TorraRel.db
                 mysqllist.Add("INSERT INTO DT_DEVICETYPE (ID_TYPE,NAME,GENERATION,ID_CAT) VALUES (40,'RFM-AMB','10',4)");
                 mysqllist.Add("INSERT INTO DT_DEVICETYPE (ID_TYPE,NAME,GENERATION,ID_CAT) VALUES (50,'RFM-TXE1.1','12',5)");
             mysqllist.Add("CREATE TABLE DT_DEVICEVERS (ID_VERS int, ID_TYPE int, NAME nvarchar(30))");
-                // The column order is (ID_VERS, ID_TYPE, NAME), so this row puts 'v2.9 OMS' into
-                // ID_TYPE and 30 into NAME.
-                mysqllist.Add("INSERT INTO DT_DEVICEVERS (ID_VERS, ID_TYPE, NAME) VALUES (1,'v2.9 OMS',30)");
+                // The column order is (ID_VERS, ID_TYPE, NAME), so this row puts 30 into
+                // ID_TYPE and 'v2.9 OMS' into NAME.
+                mysqllist.Add("INSERT INTO DT_DEVICEVERS (ID_VERS, ID_TYPE, NAME) VALUES (1,30,'v2.9 OMS')");
 
             mysqllist.Add("CREATE TABLE KC_LIST (ID_KC INTEGER PRIMARY KEY AUTOINCREMENT, NAME nvarchar(50), SPACING INTEGER, KC_V1_66 REAL, KC_V2_66 REAL, KC_V2_75 REAL, KC_REMOTE_66 REAL, KC_REMOTE_75 REAL, IMAGE nvarchar(30))");
                 mysqllist.Add("INSERT INTO KC_LIST (NAME, SPACING, KC_V1_66 , KC_V2_66, KC_V2_75, KC_REMOTE_66, KC_REMOTE_75, IMAGE) VALUES ('ResourceHeaterType1',60,1.033,1.043,1.019,1.114,1.081,'Heater1')");
