@@ -109,7 +109,8 @@ namespace TorraRel.Tests
                 "cbSurname", "SURNAME", "cbName", "NAME", "cbAddress", "ADDRESS", "cbNumber", "NUMBER", "cbCity", "CITY", "cbCAP", "CAP", "cbNote", "NOTE");
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
 
-            string t15 = WriteFile("|000000000000", "ID   SERIAL   SURNAME", "", "# a comment", "3;33333333;Verdi", "4;44444444;Neri");
+            // Here the serial is the last column.
+            string t15 = WriteFile("|000000000000", "ID   SURNAME   SERIAL", "", "# a comment", "3;Verdi;33333333", "4;Neri;44444444");
             wizard = ImportList(1, water, t15, "cbID", "ID", "cbModulo", "SERIAL", "cbSurname", "SURNAME");
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
 

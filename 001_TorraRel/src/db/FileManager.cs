@@ -591,7 +591,7 @@ namespace TorraRel.db
                     tmp = line.Split(separator);
                     // The check only guarantees that the serial column exists. Other columns
                     // beyond the line throw IndexOutOfRange and the line is reported as an error.
-                    if (tmp.Length <= position[1])
+                    if (tmp.Length < position[1])
                     {
                         continue;//not complete
                     }
