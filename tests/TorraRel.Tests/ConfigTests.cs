@@ -164,12 +164,17 @@ namespace TorraRel.Tests
             Assert.Equal(new[] { 1.3, 0.03 }, new[] { Session.capacitaBatteria_wtx1, Session.perditaBatteria_wtx1 });
             Assert.NotEqual(longer, estimate.Text);
 
-            // The window follows the model chosen.
+            // The window follows the model chosen, and reads a decimal point as an English system writes it.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             UI.Get<RadioGroup>(water, "rgDeviceType_Water").SelectedIndex = 1;
             Assert.Equal("Acqua TX2.1", UI.Get<LabelControl>(values, "lblDisp").Text);
+            UI.Get<TextEdit>(values, "txtCalcBatt").Text = "2.5";
+            UI.Click(UI.Get<SimpleButton>(values, "btnCarica"));
+            Thread.CurrentThread.CurrentCulture = culture;
+            Assert.Equal(new[] { 2.5, 0.03 }, new[] { Session.capacitaBatteria_wtx2, Session.perditaBatteria_wtx2 });
             values.Close();
             Assert.Null(ConfigureUC.battvalsForm);
-            Session.capacitaBatteria_wtx1 = 2.6;
+            Session.capacitaBatteria_wtx1 = Session.capacitaBatteria_wtx2 = 2.6;
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
@@ -167,6 +168,8 @@ namespace TorraRel.form
             double baseCons = 0;
             double byteCons = 0;
             double mul = 0;
+            double correnteLora = 0;
+            double tempoLora = 0;
 
             // isIr chooses which fields are parsed. Before loadMeterValueInForm has run, both isIr
             // and ishca are false, so the plain transmitter branch is taken.
@@ -174,12 +177,12 @@ namespace TorraRel.form
             {
                 try
                 {
-                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace('.', ','));
-                    irCons = Convert.ToDouble(txtIrCons.Text.Replace('.', ','));
-                    backCons = Convert.ToDouble(txtBackCons.Text.Replace('.', ','));
-                    baseCons = Convert.ToDouble(txtBaseCons.Text.Replace('.', ','));
-                    byteCons = Convert.ToDouble(txtByteCons.Text.Replace('.', ','));
-                    mul = Convert.ToDouble(txtMul.Text.Replace('.', ','));
+                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    irCons = Convert.ToDouble(txtIrCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    backCons = Convert.ToDouble(txtBackCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    baseCons = Convert.ToDouble(txtBaseCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    byteCons = Convert.ToDouble(txtByteCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    mul = Convert.ToDouble(txtMul.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
 
                 }
                 catch (Exception ex)
@@ -195,12 +198,12 @@ namespace TorraRel.form
             {
                 try
                 {
-                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace('.', ','));
-                    perditaBatt = Convert.ToDouble(txtPerBatt.Text.Replace('.', ','));
-                    funNor = Convert.ToDouble(txtNormFunz.Text.Replace('.', ','));
+                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    perditaBatt = Convert.ToDouble(txtPerBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    funNor = Convert.ToDouble(txtNormFunz.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                     if (ishca)
                     {
-                        // The HCA-only fields are parsed without the dot-to-comma replacement, so
+                        // The HCA-only fields are parsed without the dot replacement, so
                         // they must be typed with the current culture's own decimal separator.
                         perConMass = Convert.ToDouble(txtPerConMass.Text);
                         LCD = Convert.ToDouble(txtLCD.Text);
@@ -209,8 +212,13 @@ namespace TorraRel.form
                     }
                     else
                     {
-                        correnteTrx = Convert.ToDouble(txtCorrTrx.Text.Replace('.', ','));
-                        tempTrx = Convert.ToDouble(txtTempTrx.Text.Replace('.', ','));
+                        correnteTrx = Convert.ToDouble(txtCorrTrx.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                        tempTrx = Convert.ToDouble(txtTempTrx.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    }
+                    if (currentdev == combo)
+                    {
+                        correnteLora = Convert.ToDouble(txtCorrTrxCombo.Text);
+                        tempoLora = Convert.ToDouble(txtTempTrxCombo.Text);
                     }
 
                 }
@@ -290,11 +298,11 @@ namespace TorraRel.form
                         Session.funzionamentoNormale_whC = funNor;
                         Session.correnteTrasmissione_whC = correnteTrx;
                         Session.tempoTrasmissione_whC = tempTrx;
-                        // The two LoRa values are read only for this device type, outside the try
+                        // The two LoRa values are read only for this device type, inside the try
                         // above and without the dot replacement, so they must be typed in the
                         // current culture's format.
-                        Session.correnteTrasmissioneLora_wh = Convert.ToDouble(txtCorrTrxCombo.Text);
-                        Session.tempoTrasmissioneLora_whC = Convert.ToDouble(txtTempTrxCombo.Text);
+                        Session.correnteTrasmissioneLora_wh = correnteLora;
+                        Session.tempoTrasmissioneLora_whC = tempoLora;
                         break;
                     }
                 case rgValueHydroCal:
