@@ -427,7 +427,7 @@ namespace TorraRel.uc.config
                 }
                 else
                 {
-                    giorniTx = (int)(giorniTx * 0);
+                    giorniTx = (int)(giorniTx * 1);
                 }
 
                 // 35 is the base payload. The consumption formulas below use lenData - 35, so only
