@@ -424,10 +424,10 @@ namespace TorraRel.uc.config {
             dimensioneDati += 6;
             if (ckTemp.Checked) dimensioneDati += 28;
             if (ckHum.Checked) dimensioneDati += 35;
-            // Dividing by 1000 before multiplying truncates. For example, 211680/1000 = 211, and
-            // 211*51 bytes (20+6+25 with history, plus sensors) gives the value that is then
-            // scaled back by 1000 in energy.
-            long firstValue = ((intervalliMese / 1000) * dimensioneDati);
+            // The division by 1000 is floating-point, so nothing is truncated. For example,
+            // 211680/1000 = 211.68, and 211.68*51 bytes (20+6+25 with history, plus sensors) gives
+            // the value that is then scaled back by 1000 in energy.
+            double firstValue = intervalliMese / 1000.0 * dimensioneDati;
             double firstEnergy = firstValue * energiaTrasmissione;
             firstEnergy = firstEnergy * 1000;
             int years = 0;

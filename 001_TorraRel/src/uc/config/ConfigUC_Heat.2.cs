@@ -319,9 +319,9 @@ namespace TorraRel.uc.config
                 payoad += 6;//fw tag
                 if (ckBattery.Checked) payoad += 1;//battery
 
-                // The division by 1000 happens in integers before the multiply. Example: 8640 /
-                // 1000 = 8, and 8 × 69 = 552.
-                long transmit = totalDaysMonth / 1000 * payoad;
+                // The division by 1000 is floating-point, so counts below 1000 or not a multiple
+                // of 1000 are kept. Example: 8640 / 1000 = 8.64, and 8.64 × 69 = 596.16.
+                double transmit = totalDaysMonth / 1000.0 * payoad;
                 double ConsoByCommunication = transmit * timeTrx;
 
                 double CommunicationPerc = ConsoByCommunication * 1000;

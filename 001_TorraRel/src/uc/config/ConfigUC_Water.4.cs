@@ -172,10 +172,10 @@ namespace TorraRel.uc.config {
                     byte_day += 1;
 
                 //CALCOLO NUOVO PER VITA BATTERIA
-                long KByte_month = npacchetti_month / 1000 * byte_day;
-                // npacchetti_month / 1000 is integer division done before the multiply, so fewer
-                // than 1000 packets count as zero. For example, 999 packets times 68 bytes gives
-                // 0.
+                double KByte_month = npacchetti_month / 1000.0 * byte_day;
+                // npacchetti_month / 1000.0 is floating-point division, so packet counts below
+                // 1000 or not a multiple of 1000 are kept. For example, 999 packets times 68 bytes
+                // gives 67.932.
                 double batteria_necessaria = KByte_month * corrente_medio; //dato in Ah
                 // Scales the result by 1000 to bring it back to the per-packet-byte scale after
                 // the division by 1000 above.
