@@ -524,6 +524,7 @@ namespace TorraRel.uc.config {
         /// battery life.
         /// </summary>
         private void ckWeekend_CheckedChanged(object sender, EventArgs e) {
+            if (isLoadingDB) return;
             if (ckWeekend.Checked) {
                 ckSat.Checked = true;
                 ckSun.Checked = true;

@@ -250,9 +250,8 @@ namespace TorraRel.uc.config
 
                 
 
-                // Setting ckWeekend raises its CheckedChanged event only when the value actually
-                // changes, and that handler forces both Sat and Sun. Example: a stored Sat=1,
-                // Sun=0 turns ckWeekend on, and Sun becomes checked too.
+                // Setting ckWeekend raises its CheckedChanged event, which leaves the loaded Sat
+                // and Sun as they are while isLoadingDB is set.
                 if (rgConfigType.SelectedIndex != 2)
                 {
                     ckWeekend.Checked = ckSat.Checked || ckSun.Checked;
@@ -802,8 +801,8 @@ namespace TorraRel.uc.config
 
         private void ckWeekend_CheckedChanged(object sender, EventArgs e)
         {
-            // Also runs when loadDBConfig sets ckWeekend, overwriting the loaded Sat and Sun
-            // values.
+            if (isLoadingDB)
+                return;
             if(ckWeekend.Checked == true)
             {
                 ckSat.Checked = true;

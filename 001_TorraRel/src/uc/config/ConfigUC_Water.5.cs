@@ -330,7 +330,7 @@ namespace TorraRel.uc.config
                         // The radio section exists only if there are characters between the end of
                         // the radio marker and the start of the LoRa marker. Its fields are at
                         // fixed offsets from the end of the marker.
-                        if (index_lora - index_radio - Conf_COMBO_RADIO.Length > 0)
+                        if (index_radio >= 0 && index_lora >= 0 && index_lora - index_radio - Conf_COMBO_RADIO.Length > 0)
                         {
                             int start = index_radio + Conf_COMBO_RADIO.Length;
                             ckRadioOn.Checked = configStr.Substring(start, 1).Equals("1");
@@ -366,7 +366,7 @@ namespace TorraRel.uc.config
                         // The LoRa section is present when characters follow its marker. The key
                         // fields have fixed widths (47, 23, 23, 11, 47, 47), so the section must
                         // be at least 202 characters long or Substring throws.
-                        if (configStr.Length - index_lora - Conf_COMBO_LORA.Length > 0)
+                        if (index_lora >= 0 && configStr.Length - index_lora - Conf_COMBO_LORA.Length > 0)
                         {
                             int start = index_lora + Conf_COMBO_LORA.Length;
                             rgTypeLora.SelectedIndex = Convert.ToInt32(configStr.Substring(start, 1));
@@ -1118,6 +1118,8 @@ namespace TorraRel.uc.config
         /// </summary>
         private void ckWeekend_CheckedChanged(object sender, EventArgs e)
         {
+            if (isLoadingDB)
+                return;
             if (ckWeekend.Checked)
             {
                 ckSat.Checked = true;
