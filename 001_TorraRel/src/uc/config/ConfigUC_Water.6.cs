@@ -446,6 +446,11 @@ namespace TorraRel.uc.config
             errconf = LangManager.TranslatedMessage(LangManager.GetNameOf(() => global::TorraRel.Properties.Resources.hiErrConfig));
             string port = c.getIRPort();
             setpwd0 = false;
+            if (txtPwdIR.Text.Length < 8)
+            {
+                MessageBox.Show(pwderr);
+                return;
+            }
             this.UseWaitCursor = true;                  // Il cursore diventa una clessidra
             Application.DoEvents();
             c.hydrodigitMethods.setRefreshDataMethod(getReads);
