@@ -155,7 +155,8 @@ namespace TorraRel.uc.config
                     {
                         TorraRelValue.GCGSSERIAL = serial;
                     }));
-                    while (string.IsNullOrEmpty(serial)) ;
+                    if (string.IsNullOrEmpty(serial))
+                        break;
 
                     this.pwd = DBManager.GetIRPwdBySerial(serial);
                     if (isBtnBlocca)
