@@ -193,7 +193,7 @@ namespace TorraRel.Tests
         {
             TestApp.Start();
             long water = NewNode("Water", 1);
-            DBManager.InsertNewModule("1", "12345678", "", "", "", "Rossi", "", "Roma", "", "", "", "", "", "", "", water, out long id_module);
+            DBManager.InsertNewModule("1", "12345678", "", "", "", "Rossi, Mario", "", "Roma", "", "", "", "", "", "", "", water, out long id_module);
             DBManager.addDatagramToBuffer(false, "12345678", 1, new byte[] { 0x1E, 0x44 }, id_module, 0);
             GridControl gc = Grid(DBManager.GetReadListByNode(water, false));
 
@@ -218,7 +218,7 @@ namespace TorraRel.Tests
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             string xml = File.ReadAllText(OutFile("reads.xml"));
             Assert.Contains(">12345678<", xml);
-            Assert.Contains(">Rossi<", xml);
+            Assert.Contains(">Rossi, Mario<", xml);
             Assert.DoesNotContain(">CITY<", xml);
         }
 

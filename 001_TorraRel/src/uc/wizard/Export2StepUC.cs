@@ -280,7 +280,10 @@ namespace TorraRel.uc.wizard
                 {
                     // Reads the DataRow by the grid column's AbsoluteIndex. This assumes the
                     // view's columns are in the same order as the table's columns.
-                    cellValue = row[this.vwToExport.VisibleColumns[j].AbsoluteIndex].ToString();
+                    object cellData = row[this.vwToExport.VisibleColumns[j].AbsoluteIndex];
+                    cellValue = cellData.ToString();
+                    if (cellData is double || cellData is float || cellData is decimal)
+                        cellValue = cellValue.Replace(",", ".");
                     //Sostituisco i simboli speciali
                     cellValue = cellValue.Replace("&", "&amp;");
                     cellValue = cellValue.Replace("<", "&lt;");
@@ -295,7 +298,6 @@ namespace TorraRel.uc.wizard
             output.Append("        </ss:Table>\n");
             output.Append("    </ss:Worksheet>\n");
             output.Append("</ss:Workbook>\n");
-            output.Replace(",", ".");
 
             using (StreamWriter file = new StreamWriter(filename, false, LangManager.GetEncoding()))
             {
