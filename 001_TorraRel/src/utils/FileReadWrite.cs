@@ -90,7 +90,7 @@ namespace TorraRel.utils
             MemoryStream stream = new MemoryStream();
 
             StreamWriter writer = new StreamWriter(stream);
-            writer.Write(s);
+            stream.Write(s, 0, s.Length);
             writer.Flush();
             stream.Position = 0;
             return stream;
