@@ -83,7 +83,7 @@ namespace DeviceInstaller
             Boolean bRebootRequired
             );
 
-        [DllImport("setupapi.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+        [DllImport("setupapi.dll", SetLastError = true, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
         public static extern void InstallHinfSection(
             [In]    IntPtr hwnd,
             [In]    IntPtr ModuleHandle,
