@@ -1,6 +1,6 @@
 /*
- * Stand-in for the meter hardware, IrDA side: the optical head of a heat cost allocator (shared/DEVICE.md
- * section 4). Frames are [L][L bytes][CRC high][CRC low]; the CRC is the one communication/IrDAManager.cs computes
+ * Stand-in for the meter hardware, IrDA side: the optical head of a heat cost allocator.
+ * Frames are [L][L bytes][CRC high][CRC low]; the CRC is the one communication/IrDAManager.cs computes
  * once its prepareCRC has filled the table (polynomial 3D65, start 0, result inverted).
  */
 using System;

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the meter hardware, radio side: the USB receiver hands the program each meter's datagram
- * ([L][L bytes], shared/DEVICE.md section 2) and, for a module in programming mode, its configuration request;
- * it checks the program's C=0x53 configuration frame and answers with the module's ACK (section 3).
+ * ([L][L bytes]) and, for a module in programming mode, its configuration request;
+ * it checks the program's C=0x53 configuration frame and answers with the module's ACK.
  */
 using System;
 using System.Collections.Generic;

@@ -20,7 +20,7 @@ using Xunit;
 namespace TorraRel.Tests
 {
     /// <summary>
-    /// What the program makes of the meter hardware's answers (jobs C1, E2-E5): the readings page
+    /// What the program makes of the meter hardware's answers: the readings page
     /// showing what came in, the configuration page showing and keeping the result of programming,
     /// the water panel's IR sessions ending once done. The device end of a pty plays the hardware.
     /// </summary>

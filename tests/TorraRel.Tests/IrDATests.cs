@@ -12,7 +12,7 @@ using Xunit;
 namespace TorraRel.Tests
 {
     /// <summary>
-    /// The IrDA head of a heat cost allocator (jobs C11, E5) and the force-configuration line
+    /// The IrDA head of a heat cost allocator and the force-configuration line
     /// (E7): the test plays the device on a pty, IrDAManager the program.
     /// </summary>
     public class IrDATests : IDisposable

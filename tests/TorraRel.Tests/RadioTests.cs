@@ -59,13 +59,13 @@ namespace TorraRel.Tests
     }
 
     /// <summary>
-    /// The USB radio receiver (jobs C1, E2, E3): frames written by the device end are read by
+    /// The USB radio receiver: frames written by the device end are read by
     /// CommunicationManager as the connection panel polls it, stored in BF_BUFFER, or answered.
     /// </summary>
     public class RadioTests : IDisposable
     {
         internal const string Key = "00112233445566778899AABBCCDDEEFF";
-        // Worked example A of DEVICE.md: IWM-TX3 12345678, 12345 litres, 2024-03-15 10:30, plain.
+        // A plain IWM-TX3 reading: 12345678, 12345 litres, 2024-03-15 10:30.
         internal const string WaterHeader = "44B4097856341215077A01";
         internal const string WaterRecord = "0C1345230100046D1E2A0F33";
         static readonly string PlainWater = "1A" + WaterHeader + "0000" + "00" + WaterRecord;
@@ -161,7 +161,7 @@ namespace TorraRel.Tests
         [Fact]
         public void HeatCostAllocatorDatagramIsStoredInItsReadSlot()
         {
-            // Worked example B of DEVICE.md: HydroClima RFM v2.9, 87654321.
+            // A HydroClima RFM v2.9, 87654321.
             string hca = "2E44B0092143658753087A01000020" + "2F2F0300D2040000000000D4494A30" + "660894114A300000D007A00F37025B4600";
 
             Deliver(hca);

@@ -16,19 +16,19 @@ using Xunit;
 namespace TorraRel.Tests
 {
     /// <summary>
-    /// The LETTURE and STORICO pages (jobs C2, C10, D1): readings that arrived in BF_BUFFER shown
+    /// The LETTURE and STORICO pages: readings that arrived in BF_BUFFER shown
     /// decoded by the panel of their list, with the legend colours; readings out of list moved
     /// into the focused list or deleted; the archive of a list and of a module.
     /// </summary>
     public class ReadingTests
     {
-        // DEVICE.md worked example A with the battery alarm (status 04): IWM-TX3, 12345 litres.
+        // A plain IWM-TX3 reading with the battery alarm (status 04): 12345 litres.
         const string Water = "1A44B4097856341215077A010400000C1345230100046D1E2A0F33";
         // The same meter sending an encrypted frame (config word 10 05) with no key defined.
         const string Encrypted = "1A44B4092222222215077A010010050C1345230100046D1E2A0F33";
         // RFM-TXE1.1 with a heat medium: 12345 kWh, battery alarm, no optional blocks.
         const string Heat = "1C44B4092143658712047A010400000C0645230100046D1E2A0F330000";
-        // DEVICE.md worked example B: HydroClima RFM, 123.4 units, total 1801.1.
+        // A HydroClima RFM, 123.4 units, total 1801.1.
         const string Hca = "2E44B0092143658753087A010000202F2F0300D2040000000000D4494A30660894114A300000D007A00F37025B4600";
 
         private readonly TreeUC tree;

@@ -15,7 +15,7 @@ using Xunit;
 namespace TorraRel.Tests
 {
     /// <summary>
-    /// The start-up dialogs, the backstage tabs and the connection panel (jobs A2, A6-A10).
+    /// The start-up dialogs, the backstage tabs and the connection panel.
     /// </summary>
     public class StartTests
     {

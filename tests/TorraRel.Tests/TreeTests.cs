@@ -69,7 +69,7 @@ namespace TorraRel.Tests
     }
 
     /// <summary>
-    /// The ANAGRAFICA page on the main screen (jobs B1-B4): nodes and modules added, renamed,
+    /// The ANAGRAFICA page on the main screen: nodes and modules added, renamed,
     /// moved and deleted through TreeUC and its forms, as the ribbon buttons call them.
     /// </summary>
     public class TreeTests
