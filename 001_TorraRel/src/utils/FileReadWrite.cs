@@ -89,9 +89,7 @@ namespace TorraRel.utils
 
             MemoryStream stream = new MemoryStream();
 
-            StreamWriter writer = new StreamWriter(stream);
             stream.Write(s, 0, s.Length);
-            writer.Flush();
             stream.Position = 0;
             return stream;
         }

@@ -425,10 +425,6 @@ namespace TorraRel.uc.config
                     // 6 / 12 = 182.
                     giorniTx = (int)(giorniTx * ((double)mesiTx / 12));
                 }
-                else
-                {
-                    giorniTx = (int)(giorniTx * 1);
-                }
 
                 // 35 is the base payload. The consumption formulas below use lenData - 35, so only
                 // the bytes added on top of the base raise the per-message cost.
