@@ -170,6 +170,8 @@ namespace TorraRel.form
             double mul = 0;
             double correnteLora = 0;
             double tempoLora = 0;
+            // A dot typed in a box is read as the current culture's decimal separator.
+            string separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
             // isIr chooses which fields are parsed. Before loadMeterValueInForm has run, both isIr
             // and ishca are false, so the plain transmitter branch is taken.
@@ -177,12 +179,12 @@ namespace TorraRel.form
             {
                 try
                 {
-                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    irCons = Convert.ToDouble(txtIrCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    backCons = Convert.ToDouble(txtBackCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    baseCons = Convert.ToDouble(txtBaseCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    byteCons = Convert.ToDouble(txtByteCons.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    mul = Convert.ToDouble(txtMul.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", separator));
+                    irCons = Convert.ToDouble(txtIrCons.Text.Replace(".", separator));
+                    backCons = Convert.ToDouble(txtBackCons.Text.Replace(".", separator));
+                    baseCons = Convert.ToDouble(txtBaseCons.Text.Replace(".", separator));
+                    byteCons = Convert.ToDouble(txtByteCons.Text.Replace(".", separator));
+                    mul = Convert.ToDouble(txtMul.Text.Replace(".", separator));
 
                 }
                 catch (Exception ex)
@@ -198,9 +200,9 @@ namespace TorraRel.form
             {
                 try
                 {
-                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    perditaBatt = Convert.ToDouble(txtPerBatt.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                    funNor = Convert.ToDouble(txtNormFunz.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                    capacitaBatt = Convert.ToDouble(txtCalcBatt.Text.Replace(".", separator));
+                    perditaBatt = Convert.ToDouble(txtPerBatt.Text.Replace(".", separator));
+                    funNor = Convert.ToDouble(txtNormFunz.Text.Replace(".", separator));
                     if (ishca)
                     {
                         // The HCA-only fields are parsed without the dot replacement, so
@@ -212,8 +214,8 @@ namespace TorraRel.form
                     }
                     else
                     {
-                        correnteTrx = Convert.ToDouble(txtCorrTrx.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
-                        tempTrx = Convert.ToDouble(txtTempTrx.Text.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
+                        correnteTrx = Convert.ToDouble(txtCorrTrx.Text.Replace(".", separator));
+                        tempTrx = Convert.ToDouble(txtTempTrx.Text.Replace(".", separator));
                     }
                     if (currentdev == combo)
                     {
