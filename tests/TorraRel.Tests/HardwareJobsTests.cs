@@ -157,6 +157,8 @@ namespace TorraRel.Tests
                         byte[] value = values.TryGetValue(head[1], out string v) ? Hex.Bytes(v) : new byte[0];
                         if (head[1] == 0x0D)  // a key chunk comes after the key's id
                             value = new[] { data[0] }.Concat(value).ToArray();
+                        if (head[1] == 0x0C)  // the LoRa settings written are noted under their command
+                            values[0x0C] = Hex.Of(new[] { data[0] });
                         byte[] f = new byte[] { 2, (byte)(head[1] | 0x80), (byte)(value.Length + 1), 0 }.Concat(value).Concat(new byte[1]).ToArray();
                         f[f.Length - 1] = (byte)f.Skip(1).Take(f.Length - 2).Sum(b => b);
                         pty.Send(f);
@@ -209,6 +211,12 @@ namespace TorraRel.Tests
                 Assert.Equal("04-03-02-01-04-03-02-01", shown[1]);
                 Assert.Equal(shown[1], shown[2]);
                 Assert.Contains(string.Concat(shown), DBManager.GetModuleConfig(-1, "12345678").Rows[0]["CONFIG_DATAGRAM"].ToString());
+
+                // Configuring keeps the meter's duty cycle (0x10) on.
+                values[0x0B] = "13";
+                UI.Click(UI.Get<SimpleButton>(page, "btnConfigura"));
+                Assert.True(Until(() => !main.connectUC.hydrodigitMethods.getseriale().IsOpen));
+                Assert.Equal(0x10, Hex.Bytes(values[0x0C])[0] & 0x10);
 
                 // The stored configuration loads its six keys back.
                 foreach (string k in keys) UI.Get<TextEdit>(page, k).Text = "";

@@ -909,7 +909,7 @@ namespace TorraRel.uc.config
         }
         /// <summary>
         /// With the key button, activation comes from the form, while the transceiver and
-        /// temperature bits come from the module. Without it, the reverse applies. Bits 1, 3, 6 and
+        /// temperature bits come from the module. Without it, the reverse applies. Bits 1, 3, 4, 6 and
         /// 7 always come from the module. For example, OTAA, radio on, ADR and public give
         /// 1+2+8+0x80 = 139.
         /// </summary>
@@ -948,6 +948,8 @@ namespace TorraRel.uc.config
             }
             if (this.adron)
                 load += 8;
+            if (this.dutycicle)
+                load += 0x10;
             if (keybtn)
             {
                 if (this.tempLora)
