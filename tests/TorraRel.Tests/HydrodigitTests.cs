@@ -37,6 +37,12 @@ namespace TorraRel.Tests
             Assert.Equal("1", row["colErrWaterLoss"]);
             Assert.Equal("1", row["colErrBatt"]);
             Assert.Equal(2, row["colErrAlarm"]);
+
+            // The short form has the alarm word and the firmware version as fields 9 and 10.
+            string shortForm = string.Join("|", "000000000012345678" + HydrodigitMethods.STRING_IRHY, "12345", "67", "", "", "", "", "", "", "33", HydrodigitMethods.combover);
+            DBManager.UpdateDatagramInBufferString(shortForm, DBManager.isDatagramInBuffer("12345678", 1), DBManager.isSerialInList("12345678", 1), 0);
+            row = ReadManager.parseWaterDatagram(null, DBManager.GetReadListByNode(node, false).Rows[0], DisplayRow());
+            Assert.Equal(2, row["colErrAlarm"]);
         }
 
         [Fact]

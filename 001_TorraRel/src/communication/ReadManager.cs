@@ -3237,7 +3237,7 @@ namespace TorraRel.communication
                         bool[] vals = null;
 
                         /* Alla lettura decimale*/
-                        if (splittedString.Length <= 9)
+                        if (splittedString.Length <= 11)
                         {
                             Int64 iValConf = Convert.ToInt64(splittedString[10]);
                             vals = HydrodigitMethods.parsAlarms(splittedString[9], iValConf);
