@@ -220,6 +220,8 @@ namespace TorraRel.Tests
             long list = List("Water", 1);
             Receive("12345678", 1, Water);
             Receive("87654321", 2, Heat);
+            // An IR reading, stored as text.
+            new HydrodigitMethods().writeHydrodigitBuffer("33333333", "12345", "0", null, null, null, default(DateTime), default(DateTime), new List<Tuple<int, string>>(), "0", 0);
             readUC.readOutListUC.LoadData();
             Show(list);
 
@@ -227,6 +229,7 @@ namespace TorraRel.Tests
 
             Assert.Equal(new object[] { "87654321" }, DBManager.GetReadOutOfList().Rows.Cast<DataRow>().Select(r => r["SERIAL"]));
             Assert.NotNull(Row(readUC.readWaterUC, "12345678"));
+            Assert.Equal("12.345 m3", Row(readUC.readWaterUC, "33333333")["colActualValue"]);
         }
 
         [Fact]

@@ -625,6 +625,12 @@ namespace TorraRel.communication
 
             List<string> keys = AESKeyManager.Instance.GetDefinedKeys(id_module);
             byte[] datagramArray = ByteUtils.HexToByte(datagram);
+            // An IR reading is stored as text, which is no hex frame: its row is only linked.
+            if (datagramArray == null)
+            {
+                DBManager.UpdateDatagramInBufferString(datagram, id_buffer, id_module, Convert.ToInt16(isCrypt));
+                return;
+            }
 
             decodeSingleDatagram(datagramArray, keys,id_deviceType,id_module,id_buffer,isCrypt);            
         }
